@@ -1,0 +1,58 @@
+using System;
+using System.IO;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
+using Sunny.UI;
+namespace tenderFileEdit
+{
+	internal class PdfUtils
+	{
+		internal static void addMark(string filePath, string text, string toFile, UIProcessBar prBar)
+		{
+			// 打水印
+			string text2 = FileUtils.readTxt("data/mark.db");
+
+			PdfReader pdfReader = null;
+			PdfStamper pdfStamper = null;
+			string text3 = Path.GetDirectoryName(filePath) + "\\" + Path.GetFileNameWithoutExtension(filePath) + "_temp.pdf";
+			try
+			{
+				pdfReader = new PdfReader(filePath);
+				pdfStamper = new PdfStamper(pdfReader, new FileStream(text3, FileMode.Create));
+				int numberOfPages = pdfReader.NumberOfPages;
+				Rectangle pageSize = pdfReader.GetPageSize(1);
+				float width = pageSize.Width;
+				float height = pageSize.Height;
+				BaseFont baseFont = BaseFont.CreateFont("Helvetica", "Cp1252", false);
+				PdfGState pdfGState = new PdfGState();
+				for (int i = 1; i < numberOfPages + 1; i++)
+				{
+					PdfContentByte overContent = pdfStamper.GetOverContent(i);
+					pdfGState.FillOpacity = 0.3f;
+					overContent.SetGState(pdfGState);
+					overContent.BeginText();
+					overContent.SetColorFill(BaseColor.GRAY);
+					overContent.SetFontAndSize(baseFont, 40f);
+					overContent.SetTextMatrix(0f, 0f);
+					overContent.ShowTextAligned(1, text2 + text, 300f, 300f, -45f);
+					overContent.EndText();
+				}
+				if (pdfStamper != null)
+				{
+					pdfStamper.Close();
+				}
+				if (pdfReader != null)
+				{
+					pdfReader.Close();
+				}
+				System.IO.File.Copy(text3, toFile, true);
+				System.IO.File.Delete(text3);
+				prBar.Value++;
+			}
+			catch (Exception ex)
+			{
+				throw ex;
+			}
+		}
+	}
+}

@@ -1,0 +1,88 @@
+namespace tenderFileEdit
+{
+    class Zygr
+    {
+        /// <summary>
+        /// Nine strings. Unlike Zyjx and Zycl there is no gg, so reusing their argument lists
+        /// shifts every value from dw onward by one.
+        /// </summary>
+        public Zygr(string xh, string mc, string dw, string sl, string dj, string hj, string bz, string lx,string pid)
+        {
+            this.Xh = xh;
+            this.Mc = mc;
+            this.Dw = dw;
+            this.Sl = sl;
+            this.Dj = dj;
+            this.Hj = hj;
+            this.Bz = bz;
+            this.Lx = lx;
+            this.Pid = pid;
+        }
+        private string xh;
+
+        public string Xh
+        {
+            get { return xh; }
+            set { xh = value; }
+        }
+        private string mc;
+
+        public string Mc
+        {
+            get { return mc; }
+            set { mc = value; }
+        }
+        private string dw;
+
+        public string Dw
+        {
+            get { return dw; }
+            set { dw = value; }
+        }
+        private string sl;
+
+        public string Sl
+        {
+            get { return sl; }
+            set { sl = value; }
+        }
+        private string dj;
+
+        public string Dj
+        {
+            get { return dj; }
+            set { dj = value; }
+        }
+        /// <summary>
+        /// Hj is not derived from Sl and Dj here. Keeping them consistent is the caller's job.
+        /// </summary>
+        private string hj;
+
+        public string Hj
+        {
+            get { return hj; }
+            set { hj = value; }
+        }
+        private string bz;
+
+        public string Bz
+        {
+            get { return bz; }
+            set { bz = value; }
+        }
+        private string lx;
+
+        public string Lx
+        {
+            get { return lx; }
+            set { lx = value; }
+        }
+        private string pid;
+
+        public string Pid
+        {
+            get { return pid; }
+            set { pid = value; }
+        }
+    }
+}
