@@ -8,8 +8,6 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using LitJSON;
-using tenderFileEdit.template;
 using Sunny.UI;
 using System.Data.OleDb;
 

@@ -6,12 +6,7 @@ using System.IO;
 using System.Xml.Linq;
 using System.Drawing;
 using System.Data;
-using DGTools;
-using tenderFileEdit.Model;
-using Com.Itextpdf.Text;
-using Com.Itextpdf.Text.Pdf;
 using System.Runtime.InteropServices;
-using Aspose.Words.Shaping;
 
 namespace tenderFileEdit
 {
@@ -455,6 +450,33 @@ namespace tenderFileEdit
                         k = fbfx_bt(ssssitem, k,zygcdm);
                     }
                 }
+        }
+
+        /// <summary>
+        /// 加载已标价工程量清单XML（tbwj\1\gclqd.xml）
+        /// </summary>
+        private void Show_gclqd(string tag)
+        {
+        }
+
+        private void gclqd_xmmc()
+        {
+        }
+
+        private void gclqd_dwxm(string id)
+        {
+        }
+
+        private void gclqd_zyxm(string id)
+        {
+        }
+
+        private void gclqd_gcxmhz()
+        {
+        }
+
+        private void gclqd_tbsm()
+        {
         }
     }
 }

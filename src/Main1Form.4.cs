@@ -4,11 +4,9 @@ using System.Linq;
 using System.Security.Policy;
 using System.Security.Principal;
 using System.Windows.Forms;
-using Aspose.Words;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Sunny.UI;
-using tenderFileEdit.Dao;
 
 namespace tenderFileEdit
 {

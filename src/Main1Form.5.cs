@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Sunny.UI;
-using LitJSON;
 
 namespace tenderFileEdit
 {

@@ -1,6 +1,4 @@
-using LitJSON;
 using Newtonsoft.Json;
-using SevenZip;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
@@ -17,11 +15,9 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
-using TreeListView;
 
 namespace tenderFileEdit
 {
-    [ComVisible(true)]
     public partial class Main1Form : Form
     {
 

@@ -31,7 +31,7 @@ namespace tenderFileEdit
 					pdfGState.FillOpacity = 0.3f;
 					overContent.SetGState(pdfGState);
 					overContent.BeginText();
-					overContent.SetColorFill(BaseColor.GRAY);
+					overContent.SetColorFill(BaseColor.Gray);
 					overContent.SetFontAndSize(baseFont, 40f);
 					overContent.SetTextMatrix(0f, 0f);
 					overContent.ShowTextAligned(1, text2 + text, 300f, 300f, -45f);

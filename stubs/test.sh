@@ -1,0 +1,7 @@
+#!/usr/bin/env bash
+# Builds the program, the stand-ins and the tests, and runs every test under Mono and Xvfb.
+set -euo pipefail
+cd "$(dirname "$0")/.."
+export MONO_IOMAP=all
+export PATH="$PWD/stubs/bin:$PATH"
+xvfb-run -a dotnet test tests/tenderFileEdit.Tests "$@"

@@ -1,0 +1,82 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+
+namespace tenderFileEdit.Tests
+{
+    /// <summary>
+    /// The state that signing in leaves, the sample tender file, and a project made from it.
+    /// </summary>
+    public static class TestEnv
+    {
+        public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
+        public static readonly string Data = Path.Combine(Dir, "data");
+
+        /// <summary>Sets what LoginForm sets after a sign-in and gives the account an empty projects folder.</summary>
+        public static string SignIn(string account)
+        {
+            DBconstants.account = account;
+            DBconstants.userId = "U-" + account;
+            DBconstants.memberCode = "M-" + account;
+            DBconstants.loginId = "L-" + account;
+            DBconstants.LOGINBEAN = new Login { code = 200, data = new Data { user = new User { userId = DBconstants.userId } } };
+            string projects = Path.Combine(Dir, "project", account);
+            if (Directory.Exists(projects))
+            {
+                Directory.Delete(projects, true);
+            }
+            Directory.CreateDirectory(projects);
+            return projects;
+        }
+
+        /// <summary>
+        /// Writes a tender file (.gzbwj) made from tests/data/tender the way the tendering platform
+        /// does: the zipped folder, Base64, cut into 768-character segments, each AES-encrypted.
+        /// </summary>
+        public static string MakeTenderFile(string folder = null, string timestamp = "1765600000000")
+        {
+            string work = Path.Combine(Path.GetTempPath(), "tender-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(work);
+            string zip = Path.Combine(work, "zbwj.zip");
+            SharpZip.PackFiles(zip, folder ?? Path.Combine(Data, "tender"));
+            string base64 = Convert.ToBase64String(File.ReadAllBytes(zip));
+            StringBuilder sb = new StringBuilder();
+            foreach (string segment in Mystring.getStrList(base64, 768))
+            {
+                sb.Append(AesUtil.AESEncrypt(segment, DBconstants.xzKey));
+            }
+            string path = Path.Combine(work, "BD2026001.gzbwj");
+            File.WriteAllText(path, "<ZbFile>\n  <zbFileContent>" + sb + "</zbFileContent>\n  <timestamp>" + timestamp + "</timestamp>\n</ZbFile>");
+            return path;
+        }
+
+        /// <summary>Creates and shows Main1Form as LoginForm does after signing in.</summary>
+        public static Main1Form OpenMain()
+        {
+            Main1Form main = new Main1Form();
+            main.Show();
+            return main;
+        }
+
+        /// <summary>新建: picks the sample tender file in the file dialog.</summary>
+        public static void NewProject(Ui ui, Main1Form main, string tenderFile = null)
+        {
+            ui.Files.Enqueue(tenderFile ?? MakeTenderFile());
+            Priv.Click(main, "uiSymbolButton_new_file");
+        }
+
+        /// <summary>The working folder of the open project (temp\&lt;timestamp&gt;\).</summary>
+        public static string WorkDir(Main1Form main)
+        {
+            return Priv.Get<string>(main, "temppath");
+        }
+
+        public static TreeNode TreeNode(Main1Form main, string tag)
+        {
+            TreeView tree = Priv.Get<TreeView>(main, "uiTreeView_tbwj");
+            return tree.Nodes[0].Nodes.Cast<TreeNode>().First(n => Convert.ToString(n.Tag) == tag);
+        }
+    }
+}
