@@ -6,9 +6,9 @@ namespace tenderFileEdit
     class DBconstants
     {
         /// <summary>
-        /// 登录地址
+        /// 登录地址（环境变量TENDER_LOGIN_URL可改为本机的地址）
         /// </summary>
-        public static string LOGIN_URL = "http://member.tender-portal.example/login/dologin";
+        public static string LOGIN_URL = System.Environment.GetEnvironmentVariable("TENDER_LOGIN_URL") ?? "http://member.tender-portal.example/login/dologin";
 
         /// <summary>
         /// 常用加密Key

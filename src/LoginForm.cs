@@ -55,7 +55,8 @@ namespace tenderFileEdit
             DBconstants.userId = login.data.user.userId;
             DBconstants.memberCode = login.data.user.memberCode;
             DBconstants.loginId = login.data.user.loginId;
-            Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + "project\\" + account + "\\");
+            // 与主窗口读取项目列表（SelectFile）的路径相同
+            Directory.CreateDirectory(AppDomain.CurrentDomain.BaseDirectory + "\\project\\" + account + "\\");
 
             Main1Form main = new Main1Form();
             Program.Track(main);
