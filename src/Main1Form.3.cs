@@ -453,30 +453,225 @@ namespace tenderFileEdit
         }
 
         /// <summary>
-        /// 加载已标价工程量清单XML（tbwj\1\gclqd.xml）
+        /// 技术措施的解析：与分部分项同形（标题 > 记录 > 综合单价分析表、综合单价工料机分析表）
+        /// </summary>
+        private void jscs(XElement sssitem, string zygcdm)
+        {
+            int k = 1;
+            foreach (XElement bt in sssitem.Descendants("技术措施项目清单表标题"))
+            {
+                jscsList.Add(new Jscs(k + "", "1", "", isEmpty(bt.Attribute("名称")), "", "", "", "", "", "", "", "", "", "", "", "", "", isEmpty(bt.Attribute("备注")), "ZY_" + zygcdm, ""));
+                k++;
+                foreach (XElement jl in bt.Elements("技术措施项目清单表记录"))
+                {
+                    //清单行与其分析行共用清单行的节点ID
+                    string gljid = "ZY_" + zygcdm + "_" + k;
+                    jscsList.Add(new Jscs(k + "", "8",
+                        isEmpty(jl.Attribute("项目编码")),
+                        isEmpty(jl.Attribute("项目名称")),
+                        isEmpty(jl.Attribute("项目特征")),
+                        isEmpty(jl.Attribute("计量单位")),
+                        isEmpty(jl.Attribute("工程数量")),
+                        isEmpty(jl.Attribute("综合单价")),
+                        isEmpty(jl.Attribute("综合合价")),
+                        (double.Parse(isEmpty(jl.Attribute("工程数量"))) * double.Parse(isEmpty(jl.Attribute("人工费")))) + "",
+                        (double.Parse(isEmpty(jl.Attribute("工程数量"))) * double.Parse(isEmpty(jl.Attribute("机械费")))) + "",
+                        isEmpty(jl.Attribute("人工费")),
+                        isEmpty(jl.Attribute("材料费")),
+                        isEmpty(jl.Attribute("机械费")),
+                        isEmpty(jl.Attribute("管理费")),
+                        isEmpty(jl.Attribute("利润")),
+                        isEmpty(jl.Attribute("风险费用")),
+                        isEmpty(jl.Attribute("备注")),
+                        "ZY_" + zygcdm, gljid));
+                    k++;
+                    foreach (XElement fx in jl.Elements("技术措施综合单价分析表"))
+                    {
+                        jscsList.Add(new Jscs(k + "", "10",
+                            isEmpty(fx.Attribute("编码")),
+                            isEmpty(fx.Attribute("名称")),
+                            "",
+                            isEmpty(fx.Attribute("单位")),
+                            isEmpty(fx.Attribute("数量")),
+                            isEmpty(fx.Attribute("单价")),
+                            isEmpty(fx.Attribute("合价")),
+                            (double.Parse(isEmpty(fx.Attribute("数量"))) * double.Parse(isEmpty(fx.Attribute("人工费")))) + "",
+                            (double.Parse(isEmpty(fx.Attribute("数量"))) * double.Parse(isEmpty(fx.Attribute("机械费")))) + "",
+                            isEmpty(fx.Attribute("定额人工费")),
+                            isEmpty(fx.Attribute("定额材料费")),
+                            isEmpty(fx.Attribute("定额机械费")),
+                            isEmpty(fx.Attribute("管理费")),
+                            isEmpty(fx.Attribute("利润")),
+                            isEmpty(fx.Attribute("风险费用")),
+                            isEmpty(fx.Attribute("备注")),
+                            "ZY_" + zygcdm, gljid));
+                        k++;
+                    }
+                    int i = 1;
+                    foreach (XElement gl in jl.Elements("技术措施综合单价工料机分析表"))
+                    {
+                        jscszhdjgljfxbList.Add(new Jscszhdjgljfxb(
+                            isEmpty(gl.Attribute("人材机ID")),
+                            double.Parse(isEmpty(gl.Attribute("消耗量"))),
+                            decimal.Parse(isEmpty(gl.Attribute("合价"))),
+                            i, "", "", "", "", 0, 0, 0, gljid, ""));
+                        i++;
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// 加载已标价工程量清单XML（tbwj\1\gclqd.xml）：填充各清单列表和gclqd，重建清单节点gclqdtn（Tag为tag）下的
+        /// 项目（xmmc）、单位工程（DW_编码）、专业工程（ZY_编码）节点。再次导入时替换上一次的数据和节点。
         /// </summary>
         private void Show_gclqd(string tag)
         {
+            string path = temppath + "tbwj\\1\\gclqd.xml";
+            if (!File.Exists(path))
+            {
+                return;
+            }
+            dwgcxxbList.Clear(); gcxmhzList.Clear(); zygchzList.Clear(); fbfxList.Clear(); fbfxzhdjgljfxbList.Clear();
+            jscsList.Clear(); jscszhdjgljfxbList.Clear(); rcjhzList.Clear(); zzcsList.Clear(); qtxmList.Clear();
+            zljeList.Clear(); clzgList.Clear(); zygczgjList.Clear(); zxjscszgjljeList.Clear(); jrgList.Clear(); zcbfwfList.Clear();
+            gclqdtn.Nodes.Clear();
+
+            XElement root = XDocument.Load(path).Root;
+            //项目（封面、汇总和投标说明）
+            gclqd = new Gclqd();
+            gclqd.Tbsm = isEmpty(root.Element("投标说明"));
+            gclqd.Tbr = isEmpty(root.Attribute("投标人"));
+            gclqd.Tbzj = double.Parse(isEmpty(root.Attribute("投标总价"), "0"));
+            gclqd.Tbrfrhqsqr = isEmpty(root.Attribute("法定代表人或其授权人"));
+            gclqd.Bzr = isEmpty(root.Attribute("编制人"));
+            gclqd.Dwgczj = double.Parse(isEmpty(root.Attribute("金额"), "0"));
+            gclqd.Zgj = double.Parse(isEmpty(root.Attribute("暂估价"), "0"));
+            gclqd.Aqf = double.Parse(isEmpty(root.Attribute("安全文明施工基本费"), "0"));
+            gclqd.Gf = double.Parse(isEmpty(root.Attribute("规费"), "0"));
+            gclqd.Sf = double.Parse(isEmpty(root.Attribute("税金"), "0"));
+            TreeNode xmtn = new TreeNode(isEmpty(root.Attribute("项目名称"), xmxx.ProjectName));
+            xmtn.Tag = "xmmc";
+            gclqdtn.Nodes.Add(xmtn);
+
+            foreach (XElement dw in root.Elements("单位工程"))
+            {
+                //单位工程在其专业工程之前（ReportToPdf以此取单位名称）
+                gclqd_gcxx(dw, "DW", "xmmc");
+                string dwid = "DW_" + isEmpty(dw.Attribute("编码"));
+                TreeNode dwtn = new TreeNode(isEmpty(dw.Attribute("名称")));
+                dwtn.Tag = dwid;
+                xmtn.Nodes.Add(dwtn);
+                foreach (XElement zy in dw.Elements("专业工程"))
+                {
+                    gclqd_gcxx(zy, "ZY", dwid);
+                    string zygcdm = isEmpty(zy.Attribute("编码"));
+                    string pid = "ZY_" + zygcdm;
+                    TreeNode zytn = new TreeNode(isEmpty(zy.Attribute("名称")));
+                    zytn.Tag = pid;
+                    dwtn.Nodes.Add(zytn);
+
+                    foreach (XElement x in zy.Elements("专业工程汇总表").Elements())
+                    {
+                        zygchzList.Add(new Zygchz(isEmpty(x.Attribute("序号")), isEmpty(x.Attribute("汇总内容")), isEmpty(x.Attribute("计算公式")), isEmpty(x.Attribute("费率")), isEmpty(x.Attribute("金额")), isEmpty(x.Attribute("备注")), isEmpty(x.Attribute("费用类别")), pid));
+                    }
+                    foreach (XElement x in zy.Elements("分部分项工程量清单表"))
+                    {
+                        fbfx(x, zygcdm);
+                    }
+                    foreach (XElement x in zy.Elements("技术措施项目清单表"))
+                    {
+                        jscs(x, zygcdm);
+                    }
+                    foreach (XElement x in zy.Elements("组织措施项目清单表").Elements())
+                    {
+                        zzcsList.Add(new Zzcs(isEmpty(x.Attribute("序号")), isEmpty(x.Attribute("编码")), isEmpty(x.Attribute("项目名称")), isEmpty(x.Attribute("计算基础")), isEmpty(x.Attribute("费率")), isEmpty(x.Attribute("金额")), isEmpty(x.Attribute("备注")), pid));
+                    }
+                    foreach (XElement x in zy.Elements("其他项目清单表").Elements())
+                    {
+                        qtxmList.Add(new Qtxm(isEmpty(x.Attribute("序号")), isEmpty(x.Attribute("项目名称")), isEmpty(x.Attribute("计量单位")), isEmpty(x.Attribute("金额")), isEmpty(x.Attribute("备注")), pid));
+                    }
+                    foreach (XElement x in zy.Elements("暂列金额明细表").Elements())
+                    {
+                        zljeList.Add(new Zlje(isEmpty(x.Attribute("序号")), isEmpty(x.Attribute("项目名称")), isEmpty(x.Attribute("计量单位")), isEmpty(x.Attribute("暂定金额")), isEmpty(x.Attribute("备注")), "", pid));
+                    }
+                    foreach (XElement x in zy.Elements("材料暂估单价表").Elements())
+                    {
+                        clzgList.Add(new Clzg(isEmpty(x.Attribute("序号")), isEmpty(x.Attribute("材料名称")), isEmpty(x.Attribute("计量单位")), isEmpty(x.Attribute("数量")), isEmpty(x.Attribute("单价")), isEmpty(x.Attribute("合价")), isEmpty(x.Attribute("备注")), "", pid));
+                    }
+                    foreach (XElement x in zy.Elements("专业工程暂估价表").Elements())
+                    {
+                        zygczgjList.Add(new Zygczgj(isEmpty(x.Attribute("序号")), isEmpty(x.Attribute("工程名称")), isEmpty(x.Attribute("工程内容")), isEmpty(x.Attribute("金额")), isEmpty(x.Attribute("备注")), "", pid));
+                    }
+                    foreach (XElement x in zy.Elements("专项技术措施暂估价表").Elements())
+                    {
+                        zxjscszgjljeList.Add(new Zxjscszgj(isEmpty(x.Attribute("序号")), isEmpty(x.Attribute("工程名称")), isEmpty(x.Attribute("工程内容")), isEmpty(x.Attribute("暂定金额")), isEmpty(x.Attribute("备注")), "", pid));
+                    }
+                    foreach (XElement x in zy.Elements("计日工表").Elements())
+                    {
+                        jrgList.Add(new Jrg(isEmpty(x.Attribute("编号")), isEmpty(x.Attribute("项目名称")), isEmpty(x.Attribute("单位")), isEmpty(x.Attribute("暂定数量")), isEmpty(x.Attribute("综合单价")), isEmpty(x.Attribute("合价")), isEmpty(x.Attribute("备注")), "", pid));
+                    }
+                    foreach (XElement x in zy.Elements("总承包服务费计价表").Elements())
+                    {
+                        zcbfwfList.Add(new Zcbfwf(isEmpty(x.Attribute("序号")), isEmpty(x.Attribute("项目名称")), isEmpty(x.Attribute("项目价值")), isEmpty(x.Attribute("服务内容")), isEmpty(x.Attribute("费率")), isEmpty(x.Attribute("金额")), isEmpty(x.Attribute("备注")), "", pid));
+                    }
+                    //人材机汇总：组成行以人材机ID指向这里
+                    foreach (XElement x in zy.Elements("人材机汇总表").Elements())
+                    {
+                        rcjhzList.Add(new Rcjhz(isEmpty(x.Attribute("人材机ID")), isEmpty(x.Attribute("编码")), isEmpty(x.Attribute("名称")), isEmpty(x.Attribute("规格型号")), isEmpty(x.Attribute("单位")),
+                            double.Parse(isEmpty(x.Attribute("数量"), "0")), decimal.Parse(isEmpty(x.Attribute("预算价"), "0")), decimal.Parse(isEmpty(x.Attribute("市场价"), "0")),
+                            isEmpty(x.Attribute("类别")), isEmpty(x.Attribute("主要材料")) == "1", isEmpty(x.Attribute("甲供材料")) == "1", isEmpty(x.Attribute("备注"))));
+                    }
+                }
+            }
+            gclqdtn.ExpandAll();
         }
 
+        /// <summary>
+        /// 单位工程（lx "DW"）或专业工程（lx "ZY"）的信息：一条Dwgcxxb，和上级（项目xmmc或单位工程DW_）汇总表中的一行
+        /// </summary>
+        private void gclqd_gcxx(XElement xe, string lx, string pid)
+        {
+            dwgcxxbList.Add(new Dwgcxxb(isEmpty(xe.Attribute("序号")), isEmpty(xe.Attribute("名称")), isEmpty(xe.Attribute("金额")), isEmpty(xe.Attribute("暂估价")),
+                isEmpty(xe.Attribute("安全文明施工基本费")), isEmpty(xe.Attribute("规费")), isEmpty(xe.Attribute("税金")), isEmpty(xe.Attribute("备注")), lx,
+                "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", isEmpty(xe.Attribute("编码"))));
+            gcxmhzList.Add(new Gcxmhz(isEmpty(xe.Attribute("序号")), isEmpty(xe.Attribute("名称")), double.Parse(isEmpty(xe.Attribute("金额"), "0")), double.Parse(isEmpty(xe.Attribute("暂估价"), "0")),
+                double.Parse(isEmpty(xe.Attribute("安全文明施工基本费"), "0")), double.Parse(isEmpty(xe.Attribute("规费"), "0")), double.Parse(isEmpty(xe.Attribute("税金"), "0")), pid));
+        }
+
+        /// <summary>
+        /// 重建一级页签
+        /// </summary>
+        private void gclqd_tabs(params string[] names)
+        {
+            uiTabControl_gclqd.TabPages.Clear();
+            foreach (string name in names)
+            {
+                uiTabControl_gclqd.TabPages.Add(new TabPage(name) { BackColor = Color.FromArgb(251, 238, 238) });
+            }
+            uiTabControl_gclqd.SelectedIndex = 0;
+        }
+
+        //项目：工程项目汇总和投标说明
         private void gclqd_xmmc()
         {
+            gclqd_tabs("工程项目汇总", "投标说明");
+            uiTabControl_gclqd_Click_1(uiTabControl_gclqd, EventArgs.Empty);
         }
 
+        //单位工程：单位工程费汇总表
         private void gclqd_dwxm(string id)
         {
+            gclqd_tabs("单位工程费汇总表");
+            gclqd_dwgcfhzb(id);
+            uiTabControl_gclqd_Click_1(uiTabControl_gclqd, EventArgs.Empty);
         }
 
+        //专业工程：每个页签一张表，先显示专业工程汇总
         private void gclqd_zyxm(string id)
         {
-        }
-
-        private void gclqd_gcxmhz()
-        {
-        }
-
-        private void gclqd_tbsm()
-        {
+            gclqd_tabs("专业工程汇总", "分部分项", "技术措施", "组织措施", "其他项目", "暂列金额", "材料暂估", "专业工程暂估价", "计日工", "总承包服务费", "专项技术措施暂估价", "专业工程人材机表");
+            uiTabControl_gclqd_Click_1(uiTabControl_gclqd, EventArgs.Empty);
         }
     }
 }

@@ -141,9 +141,9 @@ namespace tenderFileEdit
         /// </summary>
         private void gclqd_fbfx(string id)
         {
-            // Entry 0 is the key column with width 0. The Cells[0] to Cells[18] assignments below
-            // assume exactly these 19 headers in this order.
-            string[] headers = { "gljid:0", "序号:80", "类型:80", "项目编码:200", "项目名称:300", "项目特征:300", "计量单位:100", "工程量:200", "综合单价:200", "合价（元）:200", "人工费:200", "机械费:200", "单价人工费:200", "单价材料费:200", "单价机械费:200", "单价管理费:200", "单价利润:200", "单价风险费:200", "备注:200" };
+            // Entry 0 is the key column with the least width a column takes (5). The Cells[0] to
+            // Cells[18] assignments below assume exactly these 19 headers in this order.
+            string[] headers = { "gljid:5", "序号:80", "类型:80", "项目编码:200", "项目名称:300", "项目特征:300", "计量单位:100", "工程量:200", "综合单价:200", "合价（元）:200", "人工费:200", "机械费:200", "单价人工费:200", "单价材料费:200", "单价机械费:200", "单价管理费:200", "单价利润:200", "单价风险费:200", "备注:200" };
             gclqd_dataGridView.Columns.Clear();
             // The split container is brought to the front, not the grid itself, so both the main
             // grid and the sub grid panel become visible together.
@@ -161,8 +161,8 @@ namespace tenderFileEdit
                 gclqd_dataGridView.Columns.Add(column);
                 i++;
             }
-            // Column 0 gets width 0 from its header and is also hidden. It carries the Gljid key
-            // without showing it, and every visible column index is shifted by one.
+            // Column 0 is hidden. It carries the Gljid key without showing it, and every visible
+            // column index is shifted by one.
             gclqd_dataGridView.Columns[0].Visible = false;
             //设置各列对齐方式 --begin
             gclqd_dataGridView.Columns[1].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
@@ -225,7 +225,7 @@ namespace tenderFileEdit
         {
             // This list of 19 headers must stay identical in order to the itemised-works list,
             // because the row fill writes Cells[0] to Cells[18] by position.
-            string[] headers = { "gljid:0", "序号:80", "类型:80", "项目编码:200", "项目名称:300", "项目特征:300", "计量单位:100", "工程量:200", "综合单价:200", "合价（元）:200", "人工费:200", "机械费:200", "单价人工费:200", "单价材料费:200", "单价机械费:200", "单价管理费:200", "单价利润:200", "单价风险费:200", "备注:200" };
+            string[] headers = { "gljid:5", "序号:80", "类型:80", "项目编码:200", "项目名称:300", "项目特征:300", "计量单位:100", "工程量:200", "综合单价:200", "合价（元）:200", "人工费:200", "机械费:200", "单价人工费:200", "单价材料费:200", "单价机械费:200", "单价管理费:200", "单价利润:200", "单价风险费:200", "备注:200" };
             gclqd_dataGridView.Columns.Clear();
             this.gclqd_datagride_splitContainer.BringToFront();
             this.gclqd_datagride_splitContainer.Panel2Collapsed = false;

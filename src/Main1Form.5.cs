@@ -441,6 +441,19 @@ namespace tenderFileEdit
                 }
             }
         }
+
+        //工程项目汇总：各单位工程一行（Pid为项目节点xmmc）
+        private void gclqd_gcxmhz()
+        {
+            gclqd_dwgcfhzb("xmmc");
+        }
+
+        //投标说明
+        private void gclqd_tbsm()
+        {
+            richTextBox_gclqd.Text = gclqd.Tbsm;
+            richTextBox_gclqd.BringToFront();
+        }
         #endregion
 
         #region 一级页签

@@ -107,6 +107,8 @@ namespace tenderFileEdit.Tests
                     if (Files.Count > 0)
                     {
                         dialog.FileName = Files.Dequeue();
+                        // Mono's FileDialog turns a close into Cancel unless its OK button set this flag
+                        typeof(FileDialog).GetField("disable_form_closed_event", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(dialog, true);
                         f.DialogResult = DialogResult.OK;
                     }
                     else
