@@ -210,6 +210,7 @@ namespace tenderFileEdit
         {
             try
             {
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
                 File.WriteAllBytes(path, Convert.FromBase64String(base64));
                 return true;
             }

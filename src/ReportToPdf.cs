@@ -1810,7 +1810,8 @@ namespace tenderFileEdit
 
 
             //创建PdfWriter  
-            PdfWriter writer = PdfWriter.GetInstance(document, new FileStream(outMergeFile, FileMode.Create));
+            FileStream outStream = new FileStream(outMergeFile, FileMode.Create);
+            PdfWriter writer = PdfWriter.GetInstance(document, outStream);
             //打开文档  
             document.Open();
             PdfContentByte cb = writer.DirectContent;
@@ -1878,6 +1879,7 @@ namespace tenderFileEdit
 
             // 释放资源  
             document.Close();
+            outStream.Close();
             // Readers stay open until document.Close(), because imported pages are written out
             // from their source readers when the document is finalised.
             foreach (PdfReader item in readerList)
