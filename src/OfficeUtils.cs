@@ -43,13 +43,13 @@ namespace tenderFileEdit
 				if (document != null)
 				{
 					document.Close(ref obj, ref value, ref value);
-					Marshal.ReleaseComObject(document);
+					if (Marshal.IsComObject(document)) Marshal.ReleaseComObject(document);
 					document = null;
 				}
 				if (application != null)
 				{
 					application.Quit(ref obj, ref value, ref value);
-					Marshal.ReleaseComObject(application);
+					if (Marshal.IsComObject(application)) Marshal.ReleaseComObject(application);
 					application = null;
 				}
 				GC.Collect();
