@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 
@@ -11,8 +12,23 @@ namespace tenderFileEdit.Tests
     /// </summary>
     public static class TestEnv
     {
-        public static readonly string Dir = AppDomain.CurrentDomain.BaseDirectory;
+        public static readonly string Dir = BaseDirectory();
         public static readonly string Data = Path.Combine(Dir, "data");
+
+        /// <summary>
+        /// The program builds paths as BaseDirectory + "temp\\", as the exe's BaseDirectory ends with a
+        /// separator; the test domain's does not under Mono, so it is given one.
+        /// </summary>
+        static string BaseDirectory()
+        {
+            string dir = AppDomain.CurrentDomain.BaseDirectory;
+            if (!dir.EndsWith(Path.DirectorySeparatorChar.ToString()))
+            {
+                object setup = typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
+                setup.GetType().GetField("application_base", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(setup, dir + Path.DirectorySeparatorChar);
+            }
+            return AppDomain.CurrentDomain.BaseDirectory;
+        }
 
         /// <summary>Sets what LoginForm sets after a sign-in and gives the account an empty projects folder.</summary>
         public static string SignIn(string account)
