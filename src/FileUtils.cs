@@ -94,7 +94,7 @@ namespace tenderFileEdit
         }
 
         /// <summary>
-        /// 另存为：选择位置后复制文件，有提示信息时在保存后显示；返回保存的路径，取消时返回null
+        /// 另存为：选择位置后复制文件，有提示信息时在保存后显示；返回保存的路径（以“\”分隔，调用处按“\”取文件夹），取消时返回null
         /// </summary>
         public static string saveAs(string name, string ext, string srcPath, string msg, int mode)
         {
@@ -114,7 +114,7 @@ namespace tenderFileEdit
             {
                 MessageBox.Show(msg);
             }
-            return dialog.FileName;
+            return dialog.FileName.Replace('/', '\\');
         }
     }
 }
