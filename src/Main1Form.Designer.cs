@@ -317,6 +317,7 @@ namespace tenderFileEdit
             toolStripMenuItem3.Name = "toolStripMenuItem3";
             toolStripMenuItem3.Size = new Size(61, 21);
             toolStripMenuItem3.Text = "帮助(&H)";
+            toolStripMenuItem3.Click += toolStripMenuItem3_Click;
             // 
             // 操作指引ToolStripMenuItem
             // 
