@@ -77,10 +77,10 @@ namespace tenderFileEdit
         /// </summary>
         public static string websocketUrl = "";
         /// <summary>
-        /// Starts as an empty string, like the other URLs in this region. A check for an unset
-        /// value has to test for empty, not null.
+        /// 升级地址（环境变量TENDER_UPGRADE_URL）。Starts as an empty string when unset, like the
+        /// other URLs in this region. A check for an unset value has to test for empty, not null.
         /// </summary>
-        public static string upgradeUrl = "";
+        public static string upgradeUrl = System.Environment.GetEnvironmentVariable("TENDER_UPGRADE_URL") ?? "";
         #endregion
     }
 }

@@ -303,6 +303,18 @@ namespace tenderFileEdit
             // behind the dialog.
             SelectFile();
 
+            // 有新版本时打开升级窗口：升级地址答复最新版本和下载地址 {"version":"…","url":"…"}
+            if (DBconstants.upgradeUrl != "")
+            {
+                Newtonsoft.Json.Linq.JObject upgrade = Newtonsoft.Json.Linq.JObject.Parse(new System.Net.WebClient().DownloadString(DBconstants.upgradeUrl));
+                if (new Version((string)upgrade["version"]) > new Version(ver))
+                {
+                    Directory.CreateDirectory(dir + "autoupload\\temp\\");
+                    _progressForm = new ProgressForm((string)upgrade["url"], dir + "autoupload\\temp\\upload.zip", (string)upgrade["version"]);
+                    _progressForm.ShowDialog(this);
+                }
+            }
+
             _oiForm = new OIForm();
             // Clearing the field on dispose lets other code test _oiForm for null instead of
             // touching a disposed form.
