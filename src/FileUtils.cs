@@ -94,13 +94,15 @@ namespace tenderFileEdit
         }
 
         /// <summary>
-        /// 另存为：选择位置后复制文件，有提示信息时在保存后显示；返回保存的路径（以“\”分隔，调用处按“\”取文件夹），取消时返回null
+        /// 另存为：选择位置后复制文件，有提示信息时在保存后显示；返回保存的路径（以“\”分隔，调用处按“\”取文件夹），取消时返回null。
+        /// 不给扩展名时，name 是带扩展名的文件名，扩展名取自源文件
         /// </summary>
         public static string saveAs(string name, string ext, string srcPath, string msg, int mode)
         {
             if (string.IsNullOrEmpty(ext))
             {
                 ext = Path.GetExtension(srcPath);
+                name = Path.GetFileNameWithoutExtension(name);
             }
             SaveFileDialog dialog = new SaveFileDialog();
             dialog.FileName = name + ext;

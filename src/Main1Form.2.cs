@@ -95,7 +95,7 @@ namespace tenderFileEdit
                     {
                         continue;
                     }
-                    string val = Convert.ToString(cgqd_dataGridView.Rows[i].Cells[j].Value);
+                    string val = System.Security.SecurityElement.Escape(Convert.ToString(cgqd_dataGridView.Rows[i].Cells[j].Value));
 
                     sb.Append("    <com.golden.ex.bids.base.domain.model.tenderpurchase.BdKbTenderPurchaseList>\r\n");
                     sb.Append("        <name>" + name + "</name>\r\n");
