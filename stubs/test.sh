@@ -1,7 +1,13 @@
 #!/usr/bin/env bash
 # Builds the program, the stand-ins and the tests, and runs every test under Mono and Xvfb.
-set -euo pipefail
+set -uo pipefail
 cd "$(dirname "$0")/.."
 export MONO_IOMAP=all
 export PATH="$PWD/stubs/bin:$PATH"
-xvfb-run -a dotnet test tests/tenderFileEdit.Tests "$@"
+log=$(mktemp)
+xvfb-run -a dotnet test tests/tenderFileEdit.Tests "$@" | tee "$log"
+status=${PIPESTATUS[0]}
+# the plain closing line: N passed, N failed
+sed -n 's/.*Failed: *\([0-9]*\), Passed: *\([0-9]*\),.*/\2 passed, \1 failed/p' "$log" | tail -n 1
+rm -f "$log"
+exit "$status"

@@ -11,14 +11,6 @@ namespace tenderFileEdit.Tests
     {
         private static readonly Version Own = typeof(Main1Form).Assembly.GetName().Version;
 
-        static Issue11UpdateTests()
-        {
-            // xunit's AppDomain under Mono gives BaseDirectory without the trailing separator the
-            // program's own AppDomain has (Main1Form and ProgressForm append "autoupload\..." to it).
-            AppDomainSetup setup = (AppDomainSetup)typeof(AppDomain).GetProperty("SetupInformationNoCopy", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AppDomain.CurrentDomain);
-            setup.ApplicationBase = TestEnv.Dir.TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
-        }
-
         /// <summary>Loads the main window while the portal offers the version: act answers the update window, 操作指引 is closed.</summary>
         private static void LoadMain(Ui ui, Version offered, Action<ProgressForm> act)
         {

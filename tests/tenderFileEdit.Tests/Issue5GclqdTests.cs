@@ -15,8 +15,6 @@ namespace tenderFileEdit.Tests
         static Main1Form ProjectWithBill(Ui ui, string account)
         {
             TestEnv.SignIn(account);
-            // qzzfXml writes temp\qzzf.jmzbwj and expects the temp folder to be there.
-            Directory.CreateDirectory(Path.Combine(TestEnv.Dir, "temp"));
             Main1Form main = TestEnv.OpenMain();
             TestEnv.NewProject(ui, main);
             ui.Files.Enqueue(Bill);

@@ -14,7 +14,6 @@ namespace tenderFileEdit.Tests
             Ui.Run(ui =>
             {
                 string projects = TestEnv.SignIn("acct-tbh");
-                Directory.CreateDirectory(Path.Combine(TestEnv.Dir, "temp"));
                 Main1Form main = TestEnv.OpenMain();
                 TestEnv.NewProject(ui, main);
 

@@ -17,7 +17,6 @@ namespace tenderFileEdit.Tests
         private static Main1Form NewProject(Ui ui, string account)
         {
             TestEnv.SignIn(account);
-            Directory.CreateDirectory(Path.Combine(TestEnv.Dir, "temp"));
             Main1Form main = TestEnv.OpenMain();
             TestEnv.NewProject(ui, main);
             return main;
