@@ -12,14 +12,6 @@ namespace tenderFileEdit.Tests
     /// <summary>Issue 4: tender file to project; new, open, list, delete, save, close and the pages.</summary>
     public class Issue4Tests
     {
-        private static Main1Form NewMain(Ui ui, string account)
-        {
-            TestEnv.SignIn(account);
-            Main1Form main = TestEnv.OpenMain();
-            TestEnv.NewProject(ui, main);
-            return main;
-        }
-
         private static string ProjectFile(string account)
         {
             return Path.Combine(TestEnv.Dir, "project", account, "BD2026001.可编辑投标文件");
@@ -67,11 +59,6 @@ namespace tenderFileEdit.Tests
             ui.CloseOwnDialogs = true;
         }
 
-        private static void ClickNode(Main1Form main, string tree, TreeNode node)
-        {
-            Priv.Call(Priv.Get<TreeView>(main, tree), "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
-        }
-
         private static Dictionary<string, string> PageNumbers(Main1Form main)
         {
             return XDocument.Parse(Work(main, "tbwj\\评审内容页码.xml")).Root.Elements()
@@ -83,7 +70,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                Main1Form main = NewMain(ui, "i4-new");
+                Main1Form main = TestEnv.NewMain(ui, "i4-new");
 
                 string project = ProjectFile("i4-new");
                 Assert.Contains("示例工程项目", Entry(project, "zbwj/项目信息.xml"));
@@ -98,7 +85,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                Main1Form main = NewMain(ui, "i4-load");
+                Main1Form main = TestEnv.NewMain(ui, "i4-load");
 
                 Assert.Equal("示例工程项目", Priv.Get<Label>(main, "uiLabel_xmmc").Text);
                 Assert.Equal("示例招标人", Priv.Get<Label>(main, "uiLabel_zbr").Text);
@@ -122,7 +109,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                NewMain(ui, "i4-list").Hide();
+                TestEnv.NewMain(ui, "i4-list").Hide();
                 string projects = Path.GetDirectoryName(ProjectFile("i4-list"));
                 string older = Path.Combine(projects, "BD2025009.可编辑投标文件");
                 File.Copy(ProjectFile("i4-list"), older);
@@ -155,7 +142,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                NewMain(ui, "i4-keep").Hide();
+                TestEnv.NewMain(ui, "i4-keep").Hide();
                 Main1Form main = TestEnv.OpenMain();
                 ListView list = Priv.Get<ListView>(main, "listView_select_file");
 
@@ -177,7 +164,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                NewMain(ui, "i4-open").Hide();
+                TestEnv.NewMain(ui, "i4-open").Hide();
 
                 Main1Form main = TestEnv.OpenMain();
                 ui.Files.Enqueue(ProjectFile("i4-open"));
@@ -193,7 +180,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                Main1Form main = NewMain(ui, "i4-save");
+                Main1Form main = TestEnv.NewMain(ui, "i4-save");
                 Assert.Null(Entry(ProjectFile("i4-save"), "tbwj/采购清单.xml"));
 
                 Priv.Click(main, "uiSymbolButton_save_file");
@@ -208,7 +195,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                Main1Form main = NewMain(ui, "i4-close");
+                Main1Form main = TestEnv.NewMain(ui, "i4-close");
                 ui.Replies.Enqueue(DialogResult.No);
                 CloseFile(ui, main);
 
@@ -218,7 +205,7 @@ namespace tenderFileEdit.Tests
                 Assert.Null(Entry(ProjectFile("i4-close"), "tbwj/采购清单.xml"));
 
                 // Yes or No here would end the process (Process.Kill): only Cancel is answered.
-                main = NewMain(ui, "i4-close");
+                main = TestEnv.NewMain(ui, "i4-close");
                 ui.Replies.Enqueue(DialogResult.Cancel);
                 main.Close();
                 Assert.Equal("是否保存？", ui.Messages.Last());
@@ -230,7 +217,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                Main1Form main = NewMain(ui, "i4-answers");
+                Main1Form main = TestEnv.NewMain(ui, "i4-answers");
                 ui.Replies.Enqueue(DialogResult.Cancel);
                 CloseFile(ui, main);
                 Assert.True(main.Visible);
@@ -242,7 +229,7 @@ namespace tenderFileEdit.Tests
                 Assert.True(main.IsDisposed);
 
                 ui.Messages.Clear();
-                main = NewMain(ui, "i4-answers");
+                main = TestEnv.NewMain(ui, "i4-answers");
                 Priv.Click(main, "uiSymbolButton_save_file");
                 CloseFile(ui, main);
                 Assert.Equal(new[] { "保存完成。" }, ui.Messages);
@@ -255,14 +242,14 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                Main1Form main = NewMain(ui, "i4-zbwj");
+                Main1Form main = TestEnv.NewMain(ui, "i4-zbwj");
                 TreeView tree = Priv.Get<TreeView>(main, "uiTreeView_zbwj");
                 Assert.Equal(new[] { "招标文件", "附件" }, tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Equal("招标文件正文", tree.Nodes[0].Nodes[0].Text);
                 TreeNode attachment = tree.Nodes[1].Nodes[0];
                 Assert.Equal("图纸说明", attachment.Text);
 
-                ClickNode(main, "uiTreeView_zbwj", attachment);
+                TestEnv.ClickNode(main, "uiTreeView_zbwj", attachment);
                 Assert.False(Priv.Get<Control>(main, "webBrowser_zbwj").Visible);
                 Assert.Equal("图纸说明.txt", Priv.Get<Label>(main, "zbwjOtherFilenameLable").Text);
 
@@ -276,7 +263,7 @@ namespace tenderFileEdit.Tests
                 Assert.Equal("图纸说明：示例附件。", File.ReadAllText(copy).Trim());
                 File.Delete(copy);
 
-                ClickNode(main, "uiTreeView_zbwj", tree.Nodes[0].Nodes[0]);
+                TestEnv.ClickNode(main, "uiTreeView_zbwj", tree.Nodes[0].Nodes[0]);
                 Assert.True(Priv.Get<Control>(main, "webBrowser_zbwj").Visible);
             });
         }
@@ -286,7 +273,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                Main1Form main = NewMain(ui, "i4-cgqd");
+                Main1Form main = TestEnv.NewMain(ui, "i4-cgqd");
                 DataGridView grid = Priv.Get<DataGridView>(main, "cgqd_dataGridView");
                 EndEdit(main, "cgqd_dataGridView", grid.Columns["tbrmc"].Index, 0, "甲&乙建设有限公司");
                 EndEdit(main, "cgqd_dataGridView", grid.Columns["tbbj"].Index, 0, "950000");
@@ -310,7 +297,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                Main1Form main = NewMain(ui, "i4-psnr");
+                Main1Form main = TestEnv.NewMain(ui, "i4-psnr");
                 EndEdit(main, "uiDataGridView_psnr", 3, 0, "3,12");
 
                 Assert.Equal(new Dictionary<string, string> { { "C1", "3,12" }, { "C2", "" } }, PageNumbers(main));
@@ -323,7 +310,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                Main1Form main = NewMain(ui, "i4-digits");
+                Main1Form main = TestEnv.NewMain(ui, "i4-digits");
                 EndEdit(main, "uiDataGridView_psnr", 3, 0, "5，7");
                 Assert.Equal("5,7", PageNumbers(main)["C1"]);
 
@@ -339,7 +326,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                Main1Form main = NewMain(ui, "i4-steps");
+                Main1Form main = TestEnv.NewMain(ui, "i4-steps");
                 TreeView tree = Priv.Get<TreeView>(main, "uiTreeView_tbwj");
                 TabControl psnrTabs = Priv.Get<TabControl>(main, "uiTabControl_psnr");
                 var steps = new[]

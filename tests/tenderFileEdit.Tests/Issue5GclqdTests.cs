@@ -14,9 +14,7 @@ namespace tenderFileEdit.Tests
 
         static Main1Form ProjectWithBill(Ui ui, string account)
         {
-            TestEnv.SignIn(account);
-            Main1Form main = TestEnv.OpenMain();
-            TestEnv.NewProject(ui, main);
+            Main1Form main = TestEnv.NewMain(ui, account);
             ui.Files.Enqueue(Bill);
             Priv.Click(main, "btn_dr_gclqd_xml");
             return main;
@@ -41,7 +39,7 @@ namespace tenderFileEdit.Tests
             TreeView tree = Priv.Get<TreeView>(main, "uiTreeView_tbwj");
             TreeNode node = Node(tree.Nodes, tag);
             tree.SelectedNode = node;
-            Priv.Call(main, "uiTreeView_tbwj_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
+            TestEnv.ClickNode(main, "uiTreeView_tbwj", node);
         }
 
         /// <summary>Selects the tab and raises its Click routing; returns the main grid's rows as text.</summary>

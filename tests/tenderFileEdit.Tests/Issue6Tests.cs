@@ -23,13 +23,10 @@ namespace tenderFileEdit.Tests
             {
                 File.Copy(f, Path.Combine(beside, Path.GetFileName(f)), true);
             }
-            TestEnv.SignIn(account);
-            Main1Form main = TestEnv.OpenMain();
-            TestEnv.NewProject(ui, main);
+            Main1Form main = TestEnv.NewMain(ui, account);
             ui.Files.Enqueue(Path.Combine(TestEnv.Data, "gclqd.xml"));
             Priv.Click(main, "btn_dr_gclqd_xml");
-            TreeNode node = TestEnv.TreeNode(main, "ZHAOBIAO_N1");
-            Priv.Call(main, "uiTreeView_tbwj_NodeMouseClick", Priv.Get(main, "uiTreeView_tbwj"), new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
+            TestEnv.ClickNode(main, "uiTreeView_tbwj", TestEnv.TreeNode(main, "ZHAOBIAO_N1"));
             ui.Files.Enqueue(document);
             Priv.Click(main, "btn_imp_file1");
             return main;

@@ -16,9 +16,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                TestEnv.SignIn("acct-imp");
-                Main1Form main = TestEnv.OpenMain();
-                TestEnv.NewProject(ui, main);
+                Main1Form main = TestEnv.NewMain(ui, "acct-imp");
                 string files = TestEnv.WorkDir(main).Replace('\\', '/') + "file/";
                 string sample = Path.Combine(TestEnv.Data, "sample.pdf");
 
@@ -68,9 +66,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                TestEnv.SignIn("acct-imp-bad");
-                Main1Form main = TestEnv.OpenMain();
-                TestEnv.NewProject(ui, main);
+                Main1Form main = TestEnv.NewMain(ui, "acct-imp-bad");
                 string files = TestEnv.WorkDir(main).Replace('\\', '/') + "file/";
                 Select(main, "ZHAOBIAO_N1");
                 Import(ui, main, Path.Combine(TestEnv.Data, "sample.pdf"));
@@ -111,8 +107,7 @@ namespace tenderFileEdit.Tests
         private static void Select(Main1Form main, string tag)
         {
             Priv.Get<TabControl>(main, "uiTabControl_main").SelectedTab = Priv.Get<TabPage>(main, "tabPage9");
-            TreeView tree = Priv.Get<TreeView>(main, "uiTreeView_tbwj");
-            Priv.Call(main, "uiTreeView_tbwj_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(TestEnv.TreeNode(main, tag), MouseButtons.Left, 1, 0, 0));
+            TestEnv.ClickNode(main, "uiTreeView_tbwj", TestEnv.TreeNode(main, tag));
         }
 
         /// <summary>Clicks the import button that shows and picks the file.</summary>

@@ -13,9 +13,8 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                string projects = TestEnv.SignIn("acct-tbh");
-                Main1Form main = TestEnv.OpenMain();
-                TestEnv.NewProject(ui, main);
+                Main1Form main = TestEnv.NewMain(ui, "acct-tbh");
+                string projects = Path.Combine(TestEnv.Dir, "project", "acct-tbh");
 
                 // What tbh.html's getData sends: every input of the letter.
                 main.toubiaohanChangeJs("TBBJ{split:}900000{split}gq{split:}365");

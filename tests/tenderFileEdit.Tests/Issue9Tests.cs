@@ -13,15 +13,6 @@ namespace tenderFileEdit.Tests
     /// <summary>Issue 9: 检查 (CheckForm) and 生成 (the encrypted bid file).</summary>
     public class Issue9Tests
     {
-        /// <summary>新建 with the sample tender; the program keeps its temp folder beside the exe.</summary>
-        private static Main1Form NewProject(Ui ui, string account)
-        {
-            TestEnv.SignIn(account);
-            Main1Form main = TestEnv.OpenMain();
-            TestEnv.NewProject(ui, main);
-            return main;
-        }
-
         private static string Local(string path)
         {
             return path.Replace('\\', '/');
@@ -32,7 +23,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                Main1Form main = NewProject(ui, "acct-check");
+                Main1Form main = TestEnv.NewMain(ui, "acct-check");
                 // xmbh left blank; 其他资料 imported, 资格审查资料 not.
                 main.toubiaohanChangeJs("zbdw{split:}甲{split}xmmc{split:}乙{split}xmbh{split:}{split}TBBJ{split:}100{split}gq{split:}30");
                 string doc = Path.Combine(TestEnv.Dir, "其他资料.txt");
@@ -61,7 +52,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                Main1Form main = NewProject(ui, "DemoTest123");
+                Main1Form main = TestEnv.NewMain(ui, "DemoTest123");
                 string tbwj = Local(TestEnv.WorkDir(main)) + "tbwj/";
                 string outDir = Path.Combine(Path.GetTempPath(), "bid-" + Guid.NewGuid().ToString("N"));
                 Directory.CreateDirectory(outDir);
@@ -109,7 +100,7 @@ namespace tenderFileEdit.Tests
         {
             Ui.Run(ui =>
             {
-                Main1Form main = NewProject(ui, "acct-sc");
+                Main1Form main = TestEnv.NewMain(ui, "acct-sc");
                 main.toubiaohanChangeJs("zbdw{split:}甲{split}xmmc{split:}乙{split}xmbh{split:}丙{split}TBBJ{split:}{split}gq{split:}30");
                 Priv.Click(main, "uiSymbolButton_sc");
                 Assert.Equal("《投标函》还未填写完成，请填写完再执行加密文件!", Assert.Single(ui.Messages));

@@ -76,17 +76,26 @@ namespace tenderFileEdit.Tests
             return main;
         }
 
-        /// <summary>新建: picks the sample tender file in the file dialog.</summary>
-        public static void NewProject(Ui ui, Main1Form main, string tenderFile = null)
+        /// <summary>Signs in, opens Main1Form and does 新建 with the sample tender file (picked in the file dialog).</summary>
+        public static Main1Form NewMain(Ui ui, string account)
         {
-            ui.Files.Enqueue(tenderFile ?? MakeTenderFile());
+            SignIn(account);
+            Main1Form main = OpenMain();
+            ui.Files.Enqueue(MakeTenderFile());
             Priv.Click(main, "uiSymbolButton_new_file");
+            return main;
         }
 
         /// <summary>The working folder of the open project (temp\&lt;timestamp&gt;\).</summary>
         public static string WorkDir(Main1Form main)
         {
             return Priv.Get<string>(main, "temppath");
+        }
+
+        /// <summary>Clicks a node of one of the form's trees as the user does (the tree raises NodeMouseClick).</summary>
+        public static void ClickNode(Main1Form main, string tree, TreeNode node)
+        {
+            Priv.Call(Priv.Get<TreeView>(main, tree), "OnNodeMouseClick", new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
         }
 
         public static TreeNode TreeNode(Main1Form main, string tag)
