@@ -153,7 +153,7 @@ namespace tenderFileEdit
 
                     sb.Append("    <com.golden.ex.bids.base.domain.model.tenderletter.BdKbTenderLetter>\r\n");
                     sb.Append("        <code>" + arr[0] + "</code>\r\n");
-                    sb.Append("        <inputValue>" + arr[1] + "</inputValue>\r\n");
+                    sb.Append("        <inputValue>" + System.Security.SecurityElement.Escape(arr[1]) + "</inputValue>\r\n");
                     sb.Append("        <remark></remark>\r\n");
                     sb.Append("    </com.golden.ex.bids.base.domain.model.tenderletter.BdKbTenderLetter>\r\n");
                 }

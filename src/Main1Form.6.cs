@@ -709,7 +709,7 @@ namespace tenderFileEdit
                 string filePath = tbwjzc.FilePath;
                 sb.Append("    <com.golden.ex.bids.base.domain.model.tenderfile.BdKbTenderFile>\r\n");
                 sb.Append("        <fileType>" + fileType + "</fileType>\r\n");
-                sb.Append("        <fileName>" + fileName + "</fileName>\r\n");
+                sb.Append("        <fileName>" + System.Security.SecurityElement.Escape(fileName) + "</fileName>\r\n");
                 sb.Append("        <fileSize>" + fileSize + "</fileSize>\r\n");
                 sb.Append("        <fileMd5>" + fileMd5 + "</fileMd5>\r\n");
                 sb.Append("        <filePath>" + filePath + "</filePath>\r\n");
@@ -722,7 +722,7 @@ namespace tenderFileEdit
                 FileInfo fileInfo = new FileInfo(temppath + "tbwj\\1" + "\\gclqd.xml");
                 sb.Append("    <com.golden.ex.bids.base.domain.model.tenderfile.BdKbTenderFile>\r\n");
                 sb.Append("        <fileType>1</fileType>\r\n");
-                sb.Append("        <fileName>" + gclqdFileName + "</fileName>\r\n");
+                sb.Append("        <fileName>" + System.Security.SecurityElement.Escape(gclqdFileName) + "</fileName>\r\n");
                 sb.Append("        <fileSize>" + Math.Ceiling(fileInfo.Length / 1024d / 1024d) + "M</fileSize>\r\n");
                 sb.Append("        <fileMd5>" + FileUtils.GetMD5HashFromFile(temppath + "tbwj\\1" + "\\gclqd.xml") + "</fileMd5>\r\n");
                 sb.Append("        <filePath>gclqd.xml</filePath>\r\n");

@@ -114,7 +114,10 @@ namespace tenderFileEdit.Tests
             Ui.Run(ui =>
             {
                 Main1Form main = ProjectWithBill(ui, "acct-gclqd2");
-                ui.Files.Enqueue(Bill);
+                // tbwj\上传文件.xml records the imported file's name, an '&' in it as it is.
+                string named = Path.Combine(Path.GetTempPath(), "清单&报价.xml");
+                File.Copy(Bill, named, true);
+                ui.Files.Enqueue(named);
                 Priv.Click(main, "btn_dr_gclqd_xml");
 
                 TreeNode xm = TestEnv.TreeNode(main, "GCLQD").Nodes.Cast<TreeNode>().Single();
@@ -123,6 +126,12 @@ namespace tenderFileEdit.Tests
                 Select(main, "ZY_ZY01");
                 Assert.Equal(5, Tab(main, "分部分项").Length);
                 Assert.Equal(2, Tab(main, "计日工").Length);
+
+                Priv.Click(main, "uiSymbolButton_save_file");
+                Main1Form reopened = TestEnv.OpenMain();
+                ui.Files.Enqueue(Path.Combine(TestEnv.Dir, "project", "acct-gclqd2", "BD2026001.可编辑投标文件"));
+                Priv.Click(reopened, "uiSymbolButton_open_file");
+                Assert.Equal("清单&报价.xml", Priv.Get<string>(reopened, "gclqdFileName"));
             });
         }
     }

@@ -16,10 +16,10 @@ namespace tenderFileEdit.Tests
                 Main1Form main = TestEnv.NewMain(ui, "acct-tbh");
                 string projects = Path.Combine(TestEnv.Dir, "project", "acct-tbh");
 
-                // What tbh.html's getData sends: every input of the letter.
-                main.toubiaohanChangeJs("TBBJ{split:}900000{split}gq{split:}365");
+                // What tbh.html's getData sends: every input of the letter, '&' and '<' as typed.
+                main.toubiaohanChangeJs("TBBJ{split:}900000{split}gq{split:}365{split}xmjl{split:}王&李<1>");
 
-                string[] expected = { "TBBJ=900000", "gq=365", "mac=" + Mystring.GetMacByNetworkInterface(), "cpu=" + Mystring.GetCPUNumber(),
+                string[] expected = { "TBBJ=900000", "gq=365", "xmjl=王&李<1>", "mac=" + Mystring.GetMacByNetworkInterface(), "cpu=" + Mystring.GetCPUNumber(),
                     "disk=" + Mystring.GetHardDiskNumber(), "mainboard=" + Mystring.GetBIOSSerialNumber(), "ip=" + Mystring.GetLocalIP() };
                 XElement letter = XDocument.Load(TestEnv.WorkDir(main) + "tbwj\\投标函.xml").Root;
                 Assert.Equal(expected, letter.Elements().Select(e => Pair(e.Element("code").Value, e.Element("inputValue").Value)));
