@@ -12,7 +12,7 @@ portal=$!
 read -r port <&3
 export TENDER_LOGIN_URL="http://127.0.0.1:$port/login/dologin"
 [ -z "${UPDATE_VERSION:-}" ] || export TENDER_UPGRADE_URL="http://127.0.0.1:$port/upgrade"
-mono src/bin/Debug/net48/tenderFileEdit.exe "$@" &
+mono src/bin/Debug/net48/投标工具.exe "$@" &
 app=$!
 trap 'kill $portal $app 2>/dev/null' EXIT
 wait $app
