@@ -59,7 +59,7 @@ namespace tenderFileEdit
                         ImageIndex = 1
                     };
                     tItemFather3.Items.Add(tItem);
-                    tItemFather44.Items.Add(tItem);
+                    tItemFather44.Items.Add(new TreeListViewItem() { Text = tItem.Text, ImageIndex = 1 });
                 }
                 tItemFather1.Items.Add(tItemFather3);
                 tItemFather2.Items.Add(tItemFather44);

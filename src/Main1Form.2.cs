@@ -244,15 +244,15 @@ namespace tenderFileEdit
             {
                 sb.Append("    <com.golden.ex.bids.base.domain.model.tenderletter.BdKbTenderLetter>\r\n");
                 sb.Append("        <code>" + tt.Code + "</code>\r\n");
-                sb.Append("        <inputValue>" + tt.InputValue + "</inputValue>\r\n");
+                sb.Append("        <inputValue>" + System.Security.SecurityElement.Escape(tt.InputValue) + "</inputValue>\r\n");
                 sb.Append("        <remark></remark>\r\n");
                 if (tt.Code == "TBZBJ" || tt.Code == "TBBJ")
                 {
-                    tbh = tbh.Replace("{{" + tt.Code + "}}", "<input type='text'onkeyup=\"if (isNaN(value)) {execCommand('undo')} else if (value.indexOf(' ')>-1) {execCommand('undo')}\" onafterpaste=\"if (isNaN(value)) execCommand('undo')\" onchange='change(this)' placeholder='（必填）' name='" + tt.Code + "' id='" + tt.Code + "' value='" + tt.InputValue + "'>");
+                    tbh = tbh.Replace("{{" + tt.Code + "}}", "<input type='text'onkeyup=\"if (isNaN(value)) {execCommand('undo')} else if (value.indexOf(' ')>-1) {execCommand('undo')}\" onafterpaste=\"if (isNaN(value)) execCommand('undo')\" onchange='change(this)' placeholder='（必填）' name='" + tt.Code + "' id='" + tt.Code + "' value='" + System.Net.WebUtility.HtmlEncode(tt.InputValue) + "'>");
                 }
                 else
                 {
-                    tbh = tbh.Replace("{{" + tt.Code + "}}", "<input type='text' onchange='change(this)' placeholder='（必填）' name='" + tt.Code + "' id='" + tt.Code + "' value='" + tt.InputValue + "'>");
+                    tbh = tbh.Replace("{{" + tt.Code + "}}", "<input type='text' onchange='change(this)' placeholder='（必填）' name='" + tt.Code + "' id='" + tt.Code + "' value='" + System.Net.WebUtility.HtmlEncode(tt.InputValue) + "'>");
                 }
 
                 sb.Append("    </com.golden.ex.bids.base.domain.model.tenderletter.BdKbTenderLetter>\r\n");

@@ -160,10 +160,9 @@ namespace tenderFileEdit
                 // A null FilePath yields the bare "file\" directory path, which File.Exists
                 // reports as false, so the entry shows as not imported.
                 pdfpath1 = temppath + "file\\" + tbwjzc.FilePath;
-                // The extension test lower-cases the whole path and checks Contains, so ".pdf"
-                // anywhere in the path selects the browser preview. Other existing files show the
-                // re-import prompt and an open-path link instead.
-                if (File.Exists(pdfpath1) && pdfpath1.ToLower().Contains(".pdf"))
+                // A file whose extension is .pdf is shown in the browser preview. Other existing
+                // files show the re-import prompt and an open-path link instead.
+                if (File.Exists(pdfpath1) && Path.GetExtension(pdfpath1).ToLower().Contains(".pdf"))
                 {
                     webBrowser_tbwj.Visible = true;
                     btn_imp_file1.Visible = false;

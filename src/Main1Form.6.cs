@@ -126,13 +126,14 @@ namespace tenderFileEdit
 
         private void scpdf(bool isSc)
         {
-
-            uiButton_scpdf.Enabled = false;
+            // scpdf runs on its own thread (生成pdf): the controls are changed and the messages shown
+            // on the UI thread.
+            this.Invoke(new Action(() => uiButton_scpdf.Enabled = false));
 
             string pdfFilePath = temppath + "tbwj\\1\\gclqd.xml";
             string pdfReportFilePath = temppath + "tbwj\\1\\gclqd.pdf";
             //获取文件个数
-            uiTreeView_scpdf.Nodes.Clear();
+            this.Invoke(new Action(() => uiTreeView_scpdf.Nodes.Clear()));
             int count = 0;
             foreach (Tbwjzc tbwjzc in tbwjzcList)
             {
@@ -154,8 +155,11 @@ namespace tenderFileEdit
                     }
                 }
             }
-            uiProcessBar_sc.Value = 0;
-            uiProcessBar_sc.Maximum = count + 5;
+            this.Invoke(new Action(() =>
+            {
+                uiProcessBar_sc.Value = 0;
+                uiProcessBar_sc.Maximum = count + 5;
+            }));
 
 
             foreach (Tbwjzc tbwjzc in tbwjzcList)
@@ -164,7 +168,7 @@ namespace tenderFileEdit
 
                 string fp = temppath + "file\\" + tbwjzc.FilePath;
                 string fp2 = temppath + "tbwj\\" + id + "\\" + tbwjzc.FilePath;
-                if (File.Exists(fp) && fp2.ToLower().Contains(".pdf"))
+                if (File.Exists(fp) && Path.GetExtension(fp2).ToLower().Contains(".pdf"))
                 {
                     if (isSc)
                     {
@@ -187,15 +191,15 @@ namespace tenderFileEdit
                             string str = ex.ToString();
                             if (str.Contains("xref subsection not found at file"))
                             {
-                                UIMessageBox.Show("《" + tbwjzc.FileTbName + "》无法打水印，请确认该文件是否可编辑。注：可直接用word文档导入，或者用WPS软件重新制作pdf。" + "\n\n" + ex.ToString(), "错误", Sunny.UI.UIStyle.Blue, UIMessageBoxButtons.OK, true, false);
+                                this.Invoke(new Action(() => UIMessageBox.Show("《" + tbwjzc.FileTbName + "》无法打水印，请确认该文件是否可编辑。注：可直接用word文档导入，或者用WPS软件重新制作pdf。" + "\n\n" + ex.ToString(), "错误", Sunny.UI.UIStyle.Blue, UIMessageBoxButtons.OK, true, false)));
                             }
                             else if (str.Contains("password"))
                             {
-                                UIMessageBox.Show("《" + tbwjzc.FileTbName + "》该文件已加密，无法加水印", "错误", Sunny.UI.UIStyle.Blue, UIMessageBoxButtons.OK, true, false);
+                                this.Invoke(new Action(() => UIMessageBox.Show("《" + tbwjzc.FileTbName + "》该文件已加密，无法加水印", "错误", Sunny.UI.UIStyle.Blue, UIMessageBoxButtons.OK, true, false)));
                             }
                             else
                             {
-                                UIMessageBox.Show(ex.ToString(), "", Sunny.UI.UIStyle.Blue, UIMessageBoxButtons.OK, true, false);
+                                this.Invoke(new Action(() => UIMessageBox.Show(ex.ToString(), "", Sunny.UI.UIStyle.Blue, UIMessageBoxButtons.OK, true, false)));
                             }
                         }
 
@@ -253,11 +257,11 @@ namespace tenderFileEdit
 
             if (isSc)
             {
-                uiProcessBar_sc.Value = uiProcessBar_sc.Maximum;
+                this.Invoke(new Action(() => uiProcessBar_sc.Value = uiProcessBar_sc.Maximum));
                 isProjectChange = true;
-                MessageBox.Show("生成完成。");
+                this.Invoke(new Action(() => MessageBox.Show("生成完成。")));
             }
-            uiButton_scpdf.Enabled = true;
+            this.Invoke(new Action(() => uiButton_scpdf.Enabled = true));
         }
 
         private void loadCaParams(string file)
@@ -328,7 +332,7 @@ namespace tenderFileEdit
                 string id = bean.Id.Replace("ZHAOBIAO_", "");
 
                 string fp3 = temppath + "tbwj\\" + id + "\\" + bean.FilePath;
-                if (File.Exists(fp3) && fp3.ToLower().Contains(".pdf") && bean.IsSign == "1")
+                if (File.Exists(fp3) && Path.GetExtension(fp3).ToLower().Contains(".pdf") && bean.IsSign == "1")
                 {
                     Mystring.EXEC_JS(webBrowser_scpdf, "OpenLocalFile|" + fp3);
                     if (Mystring.EXEC_JS(webBrowser_scpdf, "GetSignatureInfo").ToString() == "0")
@@ -445,8 +449,8 @@ namespace tenderFileEdit
                 StringBuilder xmlContent2 = new StringBuilder();
 
                 xmlContentSb.Append("<TbFile>\n");
-                xmlContentSb.Append("  <sectionName>" + xmxx.SectionName + "</sectionName>\n");
-                xmlContentSb.Append("  <sectionNo>" + xmxx.SectionNo + "</sectionNo>");
+                xmlContentSb.Append("  <sectionName>" + System.Security.SecurityElement.Escape(xmxx.SectionName) + "</sectionName>\n");
+                xmlContentSb.Append("  <sectionNo>" + System.Security.SecurityElement.Escape(xmxx.SectionNo) + "</sectionNo>");
 
                 FileUtils.writeFile(temppath + "/" + xmxx.SectionNo + hz, xmlContentSb.ToString());
                 FileUtils.writeFile(temppath + "/" + xmxx.SectionNo + ".gbjwj", xmlContentSb.ToString());
@@ -735,7 +739,7 @@ namespace tenderFileEdit
             FileUtils.writeFile(temppath + "tbwj/上传文件.xml", sb.ToString());
         }
 
-        private void Main1Form_FormClosed(object sender, FormClosedEventArgs e)
+        private void Main1Form_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (isExit)
             {
@@ -755,6 +759,7 @@ namespace tenderFileEdit
                 }
                 else if (rs == DialogResult.Cancel)
                 {
+                    e.Cancel = true;
                     return;
                 }
             }
@@ -768,6 +773,7 @@ namespace tenderFileEdit
             _oiForm = new OIForm();
             _oiForm.Disposed += ((object s, EventArgs ea) => _oiForm = null);
             _oiForm.ShowDialog(this);
+            _oiForm.Dispose();
 
 
         }

@@ -31,10 +31,9 @@ namespace tenderFileEdit
                 // The project archive is named after the section number, under project\<account>,
                 // so importing the same section again for one account targets the same file name.
                 edtFileZip = dir + "\\project\\" + DBconstants.account + "\\" + xmxx.SectionNo + ".可编辑投标文件";
-                SharpZip.PackFiles(edtFileZip, temppath);
-                // Runs after the archive is packed, so its output is not in the archive until the
-                // next save.
+                // Runs before the archive is packed, so 采购清单.xml is in the new project.
                 saveCgqd();
+                SharpZip.PackFiles(edtFileZip, temppath);
                 // Marked as changed even though the archive was just packed, so closing or exiting
                 // still asks whether to save.
                 isProjectChange = true;
@@ -46,8 +45,8 @@ namespace tenderFileEdit
         //关闭
         private void uiSymbolButton_exit_Click(object sender, EventArgs e)
         {
-            // Set before the save prompt, so it stays true even when the user cancels and the form
-            // remains open.
+            // Set before the save prompt; cleared again when the user cancels and the form remains
+            // open, so closing it later still asks whether to save.
             isExit = true;
             if (isProjectChange)
             {
@@ -59,6 +58,7 @@ namespace tenderFileEdit
                 else if (result == DialogResult.Cancel)
                 {
                     // Cancel leaves the form open with the unsaved state untouched.
+                    isExit = false;
                     return;
                 }
             }
@@ -136,6 +136,7 @@ namespace tenderFileEdit
             _checkForm.ShowDialog(this);             //以模式窗体方式显示
             // ShowDialog blocks until the check form is closed, so this runs only afterwards.
             _checkForm.Focus();
+            _checkForm.Dispose();
         }
         //生成
         private void uiSymbolButton_sc_Click(object sender, EventArgs e)
@@ -222,6 +223,7 @@ namespace tenderFileEdit
             _checkForm.Disposed += (s, ea) => { _checkForm = null; };
             _checkForm.ShowDialog(this);             //以模式窗体方式显示
             _checkForm.Focus();
+            _checkForm.Dispose();
         }
 
         private void 生成ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -2670,7 +2670,7 @@ namespace tenderFileEdit
             ResumeLayout(false);
             PerformLayout();
 
-            FormClosed += Main1Form_FormClosed;
+            FormClosing += Main1Form_FormClosing;
         }
 
 

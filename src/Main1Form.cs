@@ -285,7 +285,7 @@ namespace tenderFileEdit
         private void init()
         {
             ver = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
-            ver = ver.Substring(0, ver.Length - 2);
+            ver = ver.Substring(0, ver.LastIndexOf('.'));
             this.Text = DBconstants.TITLE + "V" + ver;
             gclqd_sub_datagride_splitContainer.Panel1Collapsed = true;
             uiTabControl_main.Visible = false;
@@ -321,6 +321,7 @@ namespace tenderFileEdit
             _oiForm.Disposed += (s, ea) => { _oiForm = null; };
             // ShowDialog is modal, so Load does not finish until this dialog is closed.
             _oiForm.ShowDialog(this);
+            _oiForm.Dispose();
         }
 
         private void Main1Form_Load(object sender, EventArgs e)
@@ -441,9 +442,12 @@ namespace tenderFileEdit
         private void delEditFile()
         {
             // This deletes the archive last selected in the list, then rebuilds the list so the
-            // removed entry disappears.
+            // removed entry disappears. Nothing is selected then, so open and delete wait for a
+            // row to be clicked again.
             FileUtils.deleteFile(edtFileZip);
             SelectFile();
+            uiSymbolButton_file_del.Enabled = false;
+            uiSymbolButton_file_open.Enabled = false;
         }
 
         private void SelectFile()

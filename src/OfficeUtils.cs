@@ -16,7 +16,7 @@ namespace tenderFileEdit
 			Application application = null;
 			Document document = null;
 			object value = Missing.Value;
-			object obj = null;
+			object obj = WdSaveOptions.wdDoNotSaveChanges;
 			string result;
 			try
 			{

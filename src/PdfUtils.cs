@@ -14,11 +14,12 @@ namespace tenderFileEdit
 
 			PdfReader pdfReader = null;
 			PdfStamper pdfStamper = null;
+			FileStream fileStream = null;
 			string text3 = Path.GetDirectoryName(filePath) + "\\" + Path.GetFileNameWithoutExtension(filePath) + "_temp.pdf";
 			try
 			{
 				pdfReader = new PdfReader(filePath);
-				pdfStamper = new PdfStamper(pdfReader, new FileStream(text3, FileMode.Create));
+				pdfStamper = new PdfStamper(pdfReader, fileStream = new FileStream(text3, FileMode.Create));
 				int numberOfPages = pdfReader.NumberOfPages;
 				Rectangle pageSize = pdfReader.GetPageSize(1);
 				float width = pageSize.Width;
@@ -51,6 +52,16 @@ namespace tenderFileEdit
 			}
 			catch (Exception ex)
 			{
+				// 出错时关闭源文件，删除临时文件
+				if (pdfReader != null)
+				{
+					pdfReader.Close();
+				}
+				if (fileStream != null)
+				{
+					fileStream.Close();
+					System.IO.File.Delete(text3);
+				}
 				throw ex;
 			}
 		}

@@ -9,7 +9,7 @@ namespace tenderFileEdit
 		{
 			this.InitializeComponent();
 			string text = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
-			text = text.Substring(0, text.Length - 2);
+			text = text.Substring(0, text.LastIndexOf('.'));
 			this.label1.Text = "当前版本为：" + text + "，新版本为：" + newVer;
 			this.url = url0;
 			this.saveAs = saveAs0;
@@ -17,10 +17,13 @@ namespace tenderFileEdit
 		public bool DownloadFile(string URL, string filename, ProgressBar prog, Label label1)
 		{
 			float num = 0f;
+			System.Net.HttpWebResponse httpWebResponse = null;
+			System.IO.Stream responseStream = null;
+			System.IO.Stream stream = null;
 			try
 			{
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(URL);
-				System.Net.HttpWebResponse httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
+				httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
 				long num2;
 				bool flag = false;
 				if (prog != null && httpWebResponse.ContentLength > 0L)
@@ -33,8 +36,8 @@ namespace tenderFileEdit
 					num2 = 102400L;
 				}
 				prog.Maximum = (int)num2;
-				System.IO.Stream responseStream = httpWebResponse.GetResponseStream();
-				System.IO.Stream stream = new System.IO.FileStream(filename, System.IO.FileMode.Create);
+				responseStream = httpWebResponse.GetResponseStream();
+				stream = new System.IO.FileStream(filename, System.IO.FileMode.Create);
 				long num3 = 0L;
 				byte[] array = new byte[1024];
 				for (int i = responseStream.Read(array, 0, array.Length); i > 0; i = responseStream.Read(array, 0, array.Length))
@@ -89,6 +92,22 @@ namespace tenderFileEdit
 			catch (Exception)
 			{
 				MessageBox.Show("服务器链接超时，请稍后再试。");
+			}
+			finally
+			{
+				// 下载失败时也关闭文件和连接
+				if (stream != null)
+				{
+					stream.Close();
+				}
+				if (responseStream != null)
+				{
+					responseStream.Close();
+				}
+				if (httpWebResponse != null)
+				{
+					httpWebResponse.Close();
+				}
 			}
 			return false;
 		}

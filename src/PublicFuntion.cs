@@ -129,7 +129,7 @@ namespace tenderFileEdit
             int num = data.Length - nStartPos;
             if (nNumOfBytes > num)
             {
-                nNumOfBytes = num;
+                nNumOfBytes = num & -2;
             }
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
             while (nNumOfBytes > 0)

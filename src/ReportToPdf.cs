@@ -33,6 +33,11 @@ namespace tenderFileEdit
             {
                 Directory.CreateDirectory(temppath + @"\file\report\"); //新建文件夹   
             }
+            else
+            {
+                // 清空上次留下的pdf，只合并本次生成的报表
+                FileUtils.delectDir(temppath + @"\file\report\");
+            }
             if (!Directory.Exists(temppath + @"\file\reportMark\"))//若文件夹不存在则新建文件夹   
             {
                 Directory.CreateDirectory(temppath + @"\file\reportMark\");//新建文件夹   
@@ -1785,8 +1790,8 @@ namespace tenderFileEdit
             List<string> sourceFiles = new List<string>();
 
             DirectoryInfo di = new DirectoryInfo(Directorypath);
-            // Only *.pdf files directly in the folder are merged. Any PDF left there from an
-            // earlier run that was not cleaned up would be merged too, in timestamp order.
+            // Only *.pdf files directly in the folder are merged, in timestamp order. report()
+            // empties the folder first, so no PDF of an earlier run is among them.
             FileInfo[] fi = di.GetFiles("*.pdf");
 
             // Files are merged in last-write-time order, not name order. Because each report is

@@ -76,6 +76,7 @@ namespace tenderFileEdit.Tests
                 Assert.Contains("示例工程项目", Entry(project, "zbwj/项目信息.xml"));
                 Assert.Equal("图纸说明：示例附件。", Entry(project, "zbwj/2/0f1e2d3c4b5a69788796a5b4c3d2e1f0.txt").Trim());
                 Assert.Equal("1765600000000", Entry(project, "zbwj/zbfileversion.db"));
+                Assert.Equal(Work(main, "tbwj\\采购清单.xml"), Entry(project, "tbwj/采购清单.xml"));
                 Assert.True(Loaded(main));
             });
         }
@@ -123,6 +124,9 @@ namespace tenderFileEdit.Tests
                 Assert.Equal("是否删除？", ui.Messages.Last());
                 Assert.False(File.Exists(older));
                 Assert.Equal(1, list.Items.Count);
+                // Nothing is selected after the delete: open and delete wait for a row again.
+                Assert.False(Priv.Get<Control>(main, "uiSymbolButton_file_open").Enabled);
+                Assert.False(Priv.Get<Control>(main, "uiSymbolButton_file_del").Enabled);
 
                 list.Items[0].Selected = true;
                 Priv.Click(main, "listView_select_file");
@@ -181,7 +185,8 @@ namespace tenderFileEdit.Tests
             Ui.Run(ui =>
             {
                 Main1Form main = TestEnv.NewMain(ui, "i4-save");
-                Assert.Null(Entry(ProjectFile("i4-save"), "tbwj/采购清单.xml"));
+                EndEdit(main, "cgqd_dataGridView", Priv.Get<DataGridView>(main, "cgqd_dataGridView").Columns["tbbj"].Index, 0, "950000");
+                Assert.DoesNotContain("950000", Entry(ProjectFile("i4-save"), "tbwj/采购清单.xml"));
 
                 Priv.Click(main, "uiSymbolButton_save_file");
 
@@ -196,19 +201,31 @@ namespace tenderFileEdit.Tests
             Ui.Run(ui =>
             {
                 Main1Form main = TestEnv.NewMain(ui, "i4-close");
+                EndEdit(main, "cgqd_dataGridView", Priv.Get<DataGridView>(main, "cgqd_dataGridView").Columns["tbbj"].Index, 0, "950000");
                 ui.Replies.Enqueue(DialogResult.No);
                 CloseFile(ui, main);
 
                 Assert.Equal(new[] { "是否保存？" }, ui.Messages);
                 Assert.Single(ui.Shown, f => f is Main1Form);
                 Assert.True(main.IsDisposed);
-                Assert.Null(Entry(ProjectFile("i4-close"), "tbwj/采购清单.xml"));
+                Assert.DoesNotContain("950000", Entry(ProjectFile("i4-close"), "tbwj/采购清单.xml"));
 
-                // Yes or No here would end the process (Process.Kill): only Cancel is answered.
+                // Yes or No here would end the process (Process.Kill): only Cancel is answered,
+                // and the window stays open.
                 main = TestEnv.NewMain(ui, "i4-close");
                 ui.Replies.Enqueue(DialogResult.Cancel);
                 main.Close();
                 Assert.Equal("是否保存？", ui.Messages.Last());
+                Assert.False(main.IsDisposed);
+                Assert.True(main.Visible);
+
+                // 关闭 (退出) cancelled: closing the window afterwards still asks.
+                ui.Replies.Enqueue(DialogResult.Cancel);
+                Priv.Click(main, "uiSymbolButton_exit");
+                ui.Replies.Enqueue(DialogResult.Cancel);
+                main.Close();
+                Assert.Equal(new[] { "是否保存？", "是否保存？", "是否保存？", "是否保存？" }, ui.Messages);
+                Assert.True(main.Visible);
             });
         }
 

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Windows.Forms;
 using iTextSharp.text.pdf;
 using Xunit;
@@ -55,9 +56,16 @@ namespace tenderFileEdit.Tests
             {
                 Main1Form main = Prepare(ui, "acct-scpdf", Path.Combine(TestEnv.Data, "sample.pdf"));
                 string work = TestEnv.WorkDir(main).Replace('\\', '/');
+                // 生成pdf runs on its own thread; the button is switched off and on, and the message
+                // box that disables the window is shown, on the UI thread.
+                Button button = Priv.Get<Button>(main, "uiButton_scpdf");
+                List<int> threads = new List<int>();
+                button.EnabledChanged += (s, e) => threads.Add(Thread.CurrentThread.ManagedThreadId);
 
                 Generate(ui, main, 1);
 
+                Assert.NotEmpty(threads);
+                Assert.All(threads, t => Assert.Equal(Thread.CurrentThread.ManagedThreadId, t));
                 string copy = Directory.GetFiles(Path.Combine(work, "tbwj", "N1"), "*.pdf").Single();
                 Assert.Contains(Regex.Replace(File.ReadAllText(Path.Combine(TestEnv.Dir, "data", "mark.db")), @"\s", ""), PdfText(copy));
                 string report = Path.Combine(work, "tbwj", "1", "gclqd.pdf");
