@@ -10,8 +10,8 @@ using Xunit;
 
 namespace tenderFileEdit.Tests
 {
-    /// <summary>Issue 6: 生成pdf watermarks the imported documents and builds the bill report.</summary>
-    public class Issue6Tests
+    /// <summary>生成pdf watermarks the imported documents and builds the bill report.</summary>
+    public class GeneratePdfTests
     {
         /// <summary>新建, imports the sample bill, then imports the given file into 资格审查资料 (N1).</summary>
         private static Main1Form Prepare(Ui ui, string account, string document)

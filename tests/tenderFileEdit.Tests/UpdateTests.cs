@@ -7,7 +7,7 @@ using Xunit;
 
 namespace tenderFileEdit.Tests
 {
-    public class Issue11UpdateTests
+    public class UpdateTests
     {
         private static readonly Version Own = typeof(Main1Form).Assembly.GetName().Version;
 

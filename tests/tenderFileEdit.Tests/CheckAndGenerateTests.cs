@@ -10,8 +10,8 @@ using Xunit;
 
 namespace tenderFileEdit.Tests
 {
-    /// <summary>Issue 9: 检查 (CheckForm) and 生成 (the encrypted bid file).</summary>
-    public class Issue9Tests
+    /// <summary>检查 (CheckForm) and 生成 (the encrypted bid file).</summary>
+    public class CheckAndGenerateTests
     {
         private static string Local(string path)
         {

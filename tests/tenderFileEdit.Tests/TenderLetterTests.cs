@@ -6,7 +6,7 @@ using Xunit;
 
 namespace tenderFileEdit.Tests
 {
-    public class Issue8Tests
+    public class TenderLetterTests
     {
         [Fact]
         public void TenderLetterValuesFromThePageAreWrittenSavedAndReopened()

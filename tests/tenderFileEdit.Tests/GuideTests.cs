@@ -4,7 +4,7 @@ using Xunit;
 
 namespace tenderFileEdit.Tests
 {
-    public class Issue10GuideTests
+    public class GuideTests
     {
         [Fact]
         public void LoadingTheMainWindowShowsTheGuideAndGoesOnOnceItIsClosed()

@@ -4,7 +4,7 @@ using Xunit;
 
 namespace tenderFileEdit.Tests
 {
-    public class FoundationTests
+    public class MainFormTests
     {
         [Fact]
         public void MainFormListsTheSignedInAccountsProjects()

@@ -7,8 +7,8 @@ using Xunit;
 
 namespace tenderFileEdit.Tests
 {
-    /// <summary>Issue 5: the priced bill of quantities XML (tests/data/gclqd.xml).</summary>
-    public class Issue5GclqdTests
+    /// <summary>The priced bill of quantities XML (tests/data/gclqd.xml).</summary>
+    public class BillXmlTests
     {
         static readonly string Bill = Path.Combine(TestEnv.Data, "gclqd.xml");
 

@@ -27,7 +27,7 @@ namespace tenderFileEdit.Tests
         }
     }
 
-    public class Issue3SignInTests
+    public class SignInTests
     {
         private static LoginForm SignIn(string account, string password)
         {

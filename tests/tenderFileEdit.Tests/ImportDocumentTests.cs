@@ -9,7 +9,7 @@ using Xunit;
 namespace tenderFileEdit.Tests
 {
     /// <summary>导入 bid documents into the tender's entries (N1: pdf,doc,docx; N2: txt,zip).</summary>
-    public class Issue7Tests
+    public class ImportDocumentTests
     {
         [Fact]
         public void ImportsPdfWordAndOtherFilesAndShowsThemAfterReopening()

@@ -9,8 +9,8 @@ using Xunit;
 
 namespace tenderFileEdit.Tests
 {
-    /// <summary>Issue 4: tender file to project; new, open, list, delete, save, close and the pages.</summary>
-    public class Issue4Tests
+    /// <summary>Tender file to project; new, open, list, delete, save, close and the pages.</summary>
+    public class ProjectTests
     {
         private static string ProjectFile(string account)
         {
