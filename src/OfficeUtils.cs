@@ -15,48 +15,44 @@ namespace tenderFileEdit
 		{
 			Application application = null;
 			Document document = null;
-			object value = Missing.Value;
-			object obj = WdSaveOptions.wdDoNotSaveChanges;
-			string result;
+			object missing = Missing.Value;
+			object saveChanges = WdSaveOptions.wdDoNotSaveChanges;
 			try
 			{
 				application = new Application();
-				object filename = _lstrInputFile;
-				document = application.Documents.Open(ref filename, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value);
+				object inputFile = _lstrInputFile;
+				document = application.Documents.Open(ref inputFile, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
 				document.Activate();
-				object filename2 = _lstrOutFile;
+				object outFile = _lstrOutFile;
 				object fileFormat = WdSaveFormat.wdFormatPDF;
-				document.SaveAs(ref filename2, ref fileFormat, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value, ref value);
-				obj = WdSaveOptions.wdDoNotSaveChanges;
-				document.Close(ref obj, ref value, ref value);
+				document.SaveAs(ref outFile, ref fileFormat, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing, ref missing);
+				document.Close(ref saveChanges, ref missing, ref missing);
 				document = null;
-				application.Quit(ref obj, ref value, ref value);
+				application.Quit(ref saveChanges, ref missing, ref missing);
 				application = null;
 			}
 			catch (Exception ex)
 			{
-				result = ex.ToString();
-				return result;
+				return ex.ToString();
 			}
 			finally
 			{
 				if (document != null)
 				{
-					document.Close(ref obj, ref value, ref value);
+					document.Close(ref saveChanges, ref missing, ref missing);
 					if (Marshal.IsComObject(document)) Marshal.ReleaseComObject(document);
 					document = null;
 				}
 				if (application != null)
 				{
-					application.Quit(ref obj, ref value, ref value);
+					application.Quit(ref saveChanges, ref missing, ref missing);
 					if (Marshal.IsComObject(application)) Marshal.ReleaseComObject(application);
 					application = null;
 				}
 				GC.Collect();
 				GC.WaitForPendingFinalizers();
 			}
-			result = "";
-			return result;
+			return "";
 		}
 	}
 }

@@ -10,20 +10,17 @@ namespace tenderFileEdit
 		internal static void addMark(string filePath, string text, string toFile, UIProcessBar prBar)
 		{
 			// 打水印
-			string text2 = FileUtils.readTxt("data/mark.db");
+			string mark = FileUtils.readTxt("data/mark.db");
 
 			PdfReader pdfReader = null;
 			PdfStamper pdfStamper = null;
 			FileStream fileStream = null;
-			string text3 = Path.GetDirectoryName(filePath) + "\\" + Path.GetFileNameWithoutExtension(filePath) + "_temp.pdf";
+			string tempFile = Path.GetDirectoryName(filePath) + "\\" + Path.GetFileNameWithoutExtension(filePath) + "_temp.pdf";
 			try
 			{
 				pdfReader = new PdfReader(filePath);
-				pdfStamper = new PdfStamper(pdfReader, fileStream = new FileStream(text3, FileMode.Create));
+				pdfStamper = new PdfStamper(pdfReader, fileStream = new FileStream(tempFile, FileMode.Create));
 				int numberOfPages = pdfReader.NumberOfPages;
-				Rectangle pageSize = pdfReader.GetPageSize(1);
-				float width = pageSize.Width;
-				float height = pageSize.Height;
 				BaseFont baseFont = BaseFont.CreateFont("Helvetica", "Cp1252", false);
 				PdfGState pdfGState = new PdfGState();
 				for (int i = 1; i < numberOfPages + 1; i++)
@@ -35,7 +32,7 @@ namespace tenderFileEdit
 					overContent.SetColorFill(BaseColor.Gray);
 					overContent.SetFontAndSize(baseFont, 40f);
 					overContent.SetTextMatrix(0f, 0f);
-					overContent.ShowTextAligned(1, text2 + text, 300f, 300f, -45f);
+					overContent.ShowTextAligned(PdfContentByte.ALIGN_CENTER, mark + text, 300f, 300f, -45f);
 					overContent.EndText();
 				}
 				if (pdfStamper != null)
@@ -46,8 +43,8 @@ namespace tenderFileEdit
 				{
 					pdfReader.Close();
 				}
-				System.IO.File.Copy(text3, toFile, true);
-				System.IO.File.Delete(text3);
+				System.IO.File.Copy(tempFile, toFile, true);
+				System.IO.File.Delete(tempFile);
 				prBar.Value++;
 			}
 			catch (Exception ex)
@@ -60,7 +57,7 @@ namespace tenderFileEdit
 				if (fileStream != null)
 				{
 					fileStream.Close();
-					System.IO.File.Delete(text3);
+					System.IO.File.Delete(tempFile);
 				}
 				throw ex;
 			}

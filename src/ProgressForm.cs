@@ -8,15 +8,15 @@ namespace tenderFileEdit
 		public ProgressForm(string url0, string saveAs0, string newVer)
 		{
 			this.InitializeComponent();
-			string text = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
-			text = text.Substring(0, text.LastIndexOf('.'));
-			this.label1.Text = "当前版本为：" + text + "，新版本为：" + newVer;
+			string ver = System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
+			ver = ver.Substring(0, ver.LastIndexOf('.'));
+			this.label1.Text = "当前版本为：" + ver + "，新版本为：" + newVer;
 			this.url = url0;
 			this.saveAs = saveAs0;
 		}
 		public bool DownloadFile(string URL, string filename, ProgressBar prog, Label label1)
 		{
-			float num = 0f;
+			float percent = 0f;
 			System.Net.HttpWebResponse httpWebResponse = null;
 			System.IO.Stream responseStream = null;
 			System.IO.Stream stream = null;
@@ -24,64 +24,64 @@ namespace tenderFileEdit
 			{
 				System.Net.HttpWebRequest httpWebRequest = (System.Net.HttpWebRequest)System.Net.WebRequest.Create(URL);
 				httpWebResponse = (System.Net.HttpWebResponse)httpWebRequest.GetResponse();
-				long num2;
-				bool flag = false;
+				long total;
+				bool lengthKnown = false;
 				if (prog != null && httpWebResponse.ContentLength > 0L)
 				{
-					num2 = httpWebResponse.ContentLength;
-					flag = true;
+					total = httpWebResponse.ContentLength;
+					lengthKnown = true;
 				}
 				else
 				{
-					num2 = 102400L;
+					total = 102400L;
 				}
-				prog.Maximum = (int)num2;
+				prog.Maximum = (int)total;
 				responseStream = httpWebResponse.GetResponseStream();
 				stream = new System.IO.FileStream(filename, System.IO.FileMode.Create);
-				long num3 = 0L;
-				byte[] array = new byte[1024];
-				for (int i = responseStream.Read(array, 0, array.Length); i > 0; i = responseStream.Read(array, 0, array.Length))
+				long done = 0L;
+				byte[] buffer = new byte[1024];
+				for (int read = responseStream.Read(buffer, 0, buffer.Length); read > 0; read = responseStream.Read(buffer, 0, buffer.Length))
 				{
-					if (flag)
+					if (lengthKnown)
 					{
-						num3 = (long)i + num3;
+						done += read;
 					}
-					else if (num < 30f)
+					else if (percent < 30f)
 					{
-						num3 = (long)(i / 100) + num3;
+						done += read / 100;
 					}
-					else if (num < 50f)
+					else if (percent < 50f)
 					{
-						num3 = (long)(i / 200) + num3;
+						done += read / 200;
 					}
-					else if (num < 85f)
+					else if (percent < 85f)
 					{
-						num3 = (long)(i / 300) + num3;
+						done += read / 300;
 					}
-					else if (num < 90f)
+					else if (percent < 90f)
 					{
-						num3 = (long)(i / 400) + num3;
+						done += read / 400;
 					}
-					else if (num < 95f)
+					else if (percent < 95f)
 					{
-						num3 = (long)(i / 600) + num3;
+						done += read / 600;
 					}
-					else if (num < 98f)
+					else if (percent < 98f)
 					{
-						num3 = (long)(i / 1000) + num3;
+						done += read / 1000;
 					}
-					else if (num >= 85f)
+					else if (percent >= 85f)
 					{
-						num3 = (long)(i / 1000000) + num3;
+						done += read / 1000000;
 					}
 					Application.DoEvents();
-					stream.Write(array, 0, i);
+					stream.Write(buffer, 0, read);
 					if (prog != null)
 					{
-						prog.Value = (int)num3;
+						prog.Value = (int)done;
 					}
-					num = (float)num3 / (float)num2 * 100f;
-					label1.Text = "当前补丁下载进度:" + Math.Round(num, 2) + "%";
+					percent = (float)done / total * 100f;
+					label1.Text = "当前补丁下载进度:" + Math.Round(percent, 2) + "%";
 					Application.DoEvents();
 				}
 				prog.Value = prog.Maximum;
@@ -134,10 +134,10 @@ namespace tenderFileEdit
 		}
 		private void unzip()
 		{
-			string text = this.dir + "autoupload\\temp\\upload.zip";
+			string zipPath = this.dir + "autoupload\\temp\\upload.zip";
 			string path = this.dir + "autoupload\\temp\\";
-			SharpZip.UnpackFiles(text, path);
-			System.IO.File.Delete(text);
+			SharpZip.UnpackFiles(zipPath, path);
+			System.IO.File.Delete(zipPath);
 		}
 		protected override void Dispose(bool disposing)
 		{

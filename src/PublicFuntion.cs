@@ -33,12 +33,12 @@ namespace tenderFileEdit
         public static void LongToByteArray(long lValue, sbyte[] buffer, int nStartIndex)
         {
             buffer[nStartIndex] = (sbyte)(lValue >> 56);
-            buffer[nStartIndex + 1] = (sbyte)(int)(lValue >> 48 & 255L);
-            buffer[nStartIndex + 2] = (sbyte)(int)(lValue >> 40 & 255L);
-            buffer[nStartIndex + 3] = (sbyte)(int)(lValue >> 32 & 255L);
-            buffer[nStartIndex + 4] = (sbyte)(int)(lValue >> 24 & 255L);
-            buffer[nStartIndex + 5] = (sbyte)(int)(lValue >> 16 & 255L);
-            buffer[nStartIndex + 6] = (sbyte)(int)(lValue >> 8 & 255L);
+            buffer[nStartIndex + 1] = (sbyte)(lValue >> 48 & 255L);
+            buffer[nStartIndex + 2] = (sbyte)(lValue >> 40 & 255L);
+            buffer[nStartIndex + 3] = (sbyte)(lValue >> 32 & 255L);
+            buffer[nStartIndex + 4] = (sbyte)(lValue >> 24 & 255L);
+            buffer[nStartIndex + 5] = (sbyte)(lValue >> 16 & 255L);
+            buffer[nStartIndex + 6] = (sbyte)(lValue >> 8 & 255L);
             buffer[nStartIndex + 7] = (sbyte)lValue;
         }
 
@@ -74,67 +74,67 @@ namespace tenderFileEdit
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
             for (int i = 0; i < nNumOfBytes; i++)
             {
-                stringBuilder.Append(PublicFuntion.HEXTAB[(int)(data[i + nStartPos] >> 4 & 15)]);
-                stringBuilder.Append(PublicFuntion.HEXTAB[(int)(data[i + nStartPos] & 15)]);
+                stringBuilder.Append(PublicFuntion.HEXTAB[data[i + nStartPos] >> 4 & 15]);
+                stringBuilder.Append(PublicFuntion.HEXTAB[data[i + nStartPos] & 15]);
             }
             return stringBuilder.ToString();
         }
 
         public static int BinHexToBytes(string sBinHex, sbyte[] data, int nSrcPos, int nDstPos, int nNumOfBytes)
         {
-            int num = (sBinHex.Length - nSrcPos) / 2;
-            if (nNumOfBytes > num)
+            int hexBytes = (sBinHex.Length - nSrcPos) / 2;
+            if (nNumOfBytes > hexBytes)
             {
-                nNumOfBytes = num;
+                nNumOfBytes = hexBytes;
             }
-            int num2 = data.Length - nDstPos;
-            if (nNumOfBytes > num2)
+            int room = data.Length - nDstPos;
+            if (nNumOfBytes > room)
             {
-                nNumOfBytes = num2;
+                nNumOfBytes = room;
             }
-            int num3 = 0;
+            int converted = 0;
             for (int i = 0; i < nNumOfBytes; i++)
             {
                 sbyte b = 0;
-                bool flag = true;
+                bool isHex = true;
                 for (int j = 0; j < 2; j++)
                 {
-                    b = (sbyte)((int)b << 4);
+                    b = (sbyte)(b << 4);
                     char c = sBinHex[nSrcPos++];
                     if (c >= 'a' && c <= 'f')
                     {
-                        b = (sbyte)((int)b | (int)(c - 'a' + '\n'));
+                        b = (sbyte)((int)b | (c - 'a' + 10));
                     }
                     else if (c >= '0' && c <= '9')
                     {
-                        b = (sbyte)((int)b | (int)(c - '0'));
+                        b = (sbyte)((int)b | (c - '0'));
                     }
                     else
                     {
-                        flag = false;
+                        isHex = false;
                     }
                 }
-                if (flag)
+                if (isHex)
                 {
                     data[nDstPos++] = b;
-                    num3++;
+                    converted++;
                 }
             }
-            return num3;
+            return converted;
         }
 
         public static string ByteArrayToUNCString(sbyte[] data, int nStartPos, int nNumOfBytes)
         {
             nNumOfBytes &= -2;
-            int num = data.Length - nStartPos;
-            if (nNumOfBytes > num)
+            int left = data.Length - nStartPos;
+            if (nNumOfBytes > left)
             {
-                nNumOfBytes = num & -2;
+                nNumOfBytes = left & -2;
             }
             System.Text.StringBuilder stringBuilder = new System.Text.StringBuilder();
             while (nNumOfBytes > 0)
             {
-                stringBuilder.Append((char)((int)data[nStartPos] << 8 | ((int)data[nStartPos + 1] & 255)));
+                stringBuilder.Append((char)(data[nStartPos] << 8 | (data[nStartPos + 1] & 255)));
                 nStartPos += 2;
                 nNumOfBytes -= 2;
             }
