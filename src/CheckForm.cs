@@ -47,9 +47,9 @@ namespace tenderFileEdit
                 tItemFather3.Text = "整体工程";
                 tItemFather3.ImageIndex = 1;
 
-                TreeListViewItem tItemFather44 = new TreeListViewItem();
-                tItemFather44.Text = "整体工程";
-                tItemFather44.ImageIndex = 1;
+                TreeListViewItem tItemFather4 = new TreeListViewItem();
+                tItemFather4.Text = "整体工程";
+                tItemFather4.ImageIndex = 1;
 
                 foreach (Dwgcxxb dwgcxx in dwgcxxbList)
                 {
@@ -59,10 +59,10 @@ namespace tenderFileEdit
                         ImageIndex = 1
                     };
                     tItemFather3.Items.Add(tItem);
-                    tItemFather44.Items.Add(new TreeListViewItem() { Text = tItem.Text, ImageIndex = 1 });
+                    tItemFather4.Items.Add(new TreeListViewItem() { Text = tItem.Text, ImageIndex = 1 });
                 }
                 tItemFather1.Items.Add(tItemFather3);
-                tItemFather2.Items.Add(tItemFather44);
+                tItemFather2.Items.Add(tItemFather4);
                 treeListView1.Items.Add(tItemFather1);
                 treeListView1.Items.Add(tItemFather2);
                 treeListView1.ExpandAll();

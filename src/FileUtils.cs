@@ -83,7 +83,7 @@ namespace tenderFileEdit
         /// <summary>
         /// Word文档转PDF，PDF写出时返回true
         /// </summary>
-        public static bool ToAsposePdf(string src, string destPdf, string workDir)
+        public static bool WordToPdf(string src, string destPdf, string workDir)
         {
             return OfficeUtils.ConverterToPdf(src, destPdf) == "" && File.Exists(destPdf);
         }

@@ -83,7 +83,7 @@ namespace tenderFileEdit
 
         private void uiTreeView_zbwj_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            if (e.Node.Name != null && e.Node.Name.ToString().Length > 0)
+            if (e.Node.Name != null && e.Node.Name.Length > 0)
             {
                 Zbwj bean = zbwjList.Find(item => item.Id == (e.Node.Name));
                 filename = bean.FileName;
@@ -477,8 +477,8 @@ namespace tenderFileEdit
 
                         xmlContentSb = new StringBuilder();
                         xmlContent2 = new StringBuilder();
-                        double i = (num * 100 / total);
-                        ExecuteTask("加密投标文件(5/5) 已完成" + i + "%");
+                        double percent = num * 100 / total;
+                        ExecuteTask("加密投标文件(5/5) 已完成" + percent + "%");
                     }
                     num++;
                 }
@@ -572,7 +572,7 @@ namespace tenderFileEdit
             if (fileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
                 string newmd5 = Mystring.GetMD5(Mystring.GetTimeStamp() + "", "UTF-8");
-                string qyfp = fileDialog.FileName.ToString();
+                string qyfp = fileDialog.FileName;
                 string hz1 = Path.GetExtension(qyfp);
                 if (hz1.Contains(".doc"))
                 {
@@ -592,7 +592,7 @@ namespace tenderFileEdit
                     Thread OpenNewThread = new Thread(DoData);
                     OpenNewThread.Start();
 
-                    if (FileUtils.ToAsposePdf(qyfp, pdfpath1, temppathZbwj))
+                    if (FileUtils.WordToPdf(qyfp, pdfpath1, temppathZbwj))
                     {
                         webBrowser_tbwj.Visible = true;
                         btn_imp_file1.Visible = false;
@@ -650,19 +650,19 @@ namespace tenderFileEdit
                     linkLabel_open_file_path.Visible = true;
                     linkLabel_open_file_path.Tag = pdfpath1;
                 }
-                Tbwjzc tBwjzc = tbwjzcList.Where(c => c.Id == "ZHAOBIAO_" + id).FirstOrDefault();
-                if (tBwjzc.FilePath != null)
+                Tbwjzc tbwjzc = tbwjzcList.Where(c => c.Id == "ZHAOBIAO_" + id).FirstOrDefault();
+                if (tbwjzc.FilePath != null)
                 {
-                    string fileNamePath = temppath + "file\\" + tBwjzc.FilePath;
+                    string fileNamePath = temppath + "file\\" + tbwjzc.FilePath;
                     if (File.Exists(fileNamePath))
                     {
                         File.Delete(fileNamePath);
                     }
                 }
-                tBwjzc.FilePath = newmd5 + hz1;
-                tBwjzc.FileMd5 = newmd5;
+                tbwjzc.FilePath = newmd5 + hz1;
+                tbwjzc.FileMd5 = newmd5;
                 FileInfo fileInfo1 = new FileInfo(pdfpath1);
-                tBwjzc.FileSize = Math.Ceiling(fileInfo1.Length / 1024d / 1024d) + "M";
+                tbwjzc.FileSize = Math.Ceiling(fileInfo1.Length / 1024d / 1024d) + "M";
                 sc_scwj_xml();
                 isProjectChange = true;
             }
@@ -680,7 +680,7 @@ namespace tenderFileEdit
             if (fileDialog.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
 
-                string qyfp = fileDialog.FileName.ToString();
+                string qyfp = fileDialog.FileName;
                 gclqdFileName = Path.GetFileName(qyfp);
                 File.Copy(qyfp, temppath + "tbwj/1/gclqd.xml", true);
                 Show_gclqd("GCLQD");

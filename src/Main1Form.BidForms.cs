@@ -20,14 +20,14 @@ namespace tenderFileEdit
         {
             IEnumerable<XElement> childList = from el in XDocument.Load(@path).Root.Elements()
                                               select el;
-            string temp = null;
+            string zbFileContent = null;
             StringBuilder sb = new StringBuilder();
 
             foreach (XElement e in childList)
             {
                 if (e.Name == "zbFileContent")
                 {
-                    temp = e.Value;
+                    zbFileContent = e.Value;
                 }
                 else if (e.Name == "timestamp")
                 {
@@ -36,7 +36,7 @@ namespace tenderFileEdit
             }
             temppath = dir + "temp\\" + Mystring.GetTimeStamp() + "\\";
             temppathZbwj = temppath + "zbwj\\";
-            List<String> list = Mystring.getStrList(temp.ToString(), 1048);
+            List<String> list = Mystring.getStrList(zbFileContent, 1048);
             //解密文件内容
             int sum = list.Count;
             int cur = 0;
@@ -46,8 +46,8 @@ namespace tenderFileEdit
                 cur++;
                 if (cur % 20 == 0)
                 {
-                    double a = (double)(cur * 100 / sum);
-                    ExecuteTask("解密招标文件 已完成" + a + "%");
+                    double percent = cur * 100 / sum;
+                    ExecuteTask("解密招标文件 已完成" + percent + "%");
                 }
             }
 

@@ -52,14 +52,14 @@ namespace tenderFileEdit
                 foreach (XElement xe in XDocument.Load(temppath + @"tbwj\上传文件.xml").Root.Elements())
                 {
                     // fileType "1" denotes the bill-of-quantities file, which is tracked by name
-                    // only. Every other record must match an existing entry by zbNormId, or `a` is
-                    // null and the assignments throw.
+                    // only. Every other record must match an existing entry by zbNormId, or `tbwjzc`
+                    // is null and the assignments throw.
                     if (isEmpty(xe.Element("fileType")) != "1")
                     {
-                        var a = tbwjzcList.Where(c => c.Id == "ZHAOBIAO_" + isEmpty(xe.Element("zbNormId"))).FirstOrDefault();
-                        a.FilePath = isEmpty(xe.Element("filePath"));
-                        a.FileMd5 = isEmpty(xe.Element("fileMd5"));
-                        a.FileSize = isEmpty(xe.Element("fileSize"));
+                        var tbwjzc = tbwjzcList.Where(c => c.Id == "ZHAOBIAO_" + isEmpty(xe.Element("zbNormId"))).FirstOrDefault();
+                        tbwjzc.FilePath = isEmpty(xe.Element("filePath"));
+                        tbwjzc.FileMd5 = isEmpty(xe.Element("fileMd5"));
+                        tbwjzc.FileSize = isEmpty(xe.Element("fileSize"));
                     }
                     else if (isEmpty(xe.Element("fileType")) == "1")
                     {

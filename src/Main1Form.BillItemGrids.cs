@@ -75,9 +75,9 @@ namespace tenderFileEdit
             }
             // Sorting is switched off after the rows are filled. The row order then stays as the
             // Xh sequence in the source list.
-            for (int lkn = 0; lkn < gclqd_sub_dataGridView.Columns.Count; lkn++)
+            for (int col = 0; col < gclqd_sub_dataGridView.Columns.Count; col++)
             {
-                gclqd_sub_dataGridView.Columns[lkn].SortMode = DataGridViewColumnSortMode.NotSortable;    //不允许排序  
+                gclqd_sub_dataGridView.Columns[col].SortMode = DataGridViewColumnSortMode.NotSortable;    //不允许排序  
             }
         }
         private void gclqd_jscszhdjgljfxb(string pid)
@@ -129,9 +129,9 @@ namespace tenderFileEdit
                 gclqd_sub_dataGridView.Rows[index].Cells[9].Value = model.Zgjk;
                 gclqd_sub_dataGridView.AutoResizeRow(index);
             }
-            for (int lkn = 0; lkn < gclqd_sub_dataGridView.Columns.Count; lkn++)
+            for (int col = 0; col < gclqd_sub_dataGridView.Columns.Count; col++)
             {
-                gclqd_sub_dataGridView.Columns[lkn].SortMode = DataGridViewColumnSortMode.NotSortable;    //不允许排序  
+                gclqd_sub_dataGridView.Columns[col].SortMode = DataGridViewColumnSortMode.NotSortable;    //不允许排序  
             }
         }
 

@@ -16,17 +16,17 @@ namespace tenderFileEdit
 
 
             string fl = "招标文件、预审文件（*.gzbwj,*.gyswj）|*.gzbwj;*.gyswj";
-            OpenFileDialog fundsOfiles = new OpenFileDialog();
-            fundsOfiles.Multiselect = false;
-            fundsOfiles.DefaultExt = fl;
-            fundsOfiles.Filter = fl;
-            if (fundsOfiles.ShowDialog() == DialogResult.OK)
+            OpenFileDialog fileDialog = new OpenFileDialog();
+            fileDialog.Multiselect = false;
+            fileDialog.DefaultExt = fl;
+            fileDialog.Filter = fl;
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
-                string fodFileName = fundsOfiles.FileName.ToString();
+                string fileName = fileDialog.FileName;
 
                 // The tender file must be parsed first: xmxx.SectionNo and temppath used below are
                 // only meaningful after this call.
-                qzzfXml(fodFileName);
+                qzzfXml(fileName);
                 this.ExecuteTask("保存文件");
                 // The project archive is named after the section number, under project\<account>,
                 // so importing the same section again for one account targets the same file name.
@@ -80,13 +80,13 @@ namespace tenderFileEdit
         private void openProject()
         {
             string fl = "可编辑投标文件（*.可编辑投标文件）|*.可编辑投标文件";
-            OpenFileDialog fundsOfiles = new OpenFileDialog();
-            fundsOfiles.Multiselect = false;
-            fundsOfiles.DefaultExt = fl;
-            fundsOfiles.Filter = fl;
-            if (fundsOfiles.ShowDialog() == DialogResult.OK)
+            OpenFileDialog fileDialog = new OpenFileDialog();
+            fileDialog.Multiselect = false;
+            fileDialog.DefaultExt = fl;
+            fileDialog.Filter = fl;
+            if (fileDialog.ShowDialog() == DialogResult.OK)
             {
-                edtFileZip = fundsOfiles.FileName.ToString();
+                edtFileZip = fileDialog.FileName;
                 // Each open unpacks into a new timestamped folder under temp, so reopening never
                 // overwrites the working copy of an earlier session. temppathZbwj must be derived
                 // from the same temppath before loading.
@@ -404,9 +404,9 @@ namespace tenderFileEdit
             // zbwjCurOrd indexes the children of the first root node directly; stepping past the
             // first or last child throws, since no bounds check is made here before
             // Nodes[zbwjCurOrd].
-            TreeNode firstNode = uiTreeView_tbwj.Nodes[0].Nodes[zbwjCurOrd];
-            uiTreeView_tbwj.SelectedNode = firstNode;
-            selectTbwjTree(firstNode);
+            TreeNode node = uiTreeView_tbwj.Nodes[0].Nodes[zbwjCurOrd];
+            uiTreeView_tbwj.SelectedNode = node;
+            selectTbwjTree(node);
         }
         private void toolStripMenuItem3_Click(object sender, EventArgs e)
         {
@@ -479,7 +479,7 @@ namespace tenderFileEdit
         /// <summary>
         /// 模拟耗时操作
         /// </summary>
-        private void Foo()
+        private void SimulateProgress()
         {
             // Steps 1 to 100 at 100 ms each, about 10 seconds in total.
             for (int i = 1; i <= 100; i++)

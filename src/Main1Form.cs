@@ -372,7 +372,7 @@ namespace tenderFileEdit
                     // SelectFile stores the archive path in subitem 1 with the "文件地址：" prefix.
                     // Stripping that prefix gives the path, so both places must use the same
                     // prefix text.
-                    edtFileZip = listView_select_file.SelectedItems[0].SubItems[1].Text.ToString().Replace("文件地址：", "");
+                    edtFileZip = listView_select_file.SelectedItems[0].SubItems[1].Text.Replace("文件地址：", "");
                     // Each open unpacks into a new timestamped folder under temp, so a second open
                     // never writes over files from an earlier session.
                     temppath = dir + "temp\\" + Mystring.GetTimeStamp() + "\\";
@@ -406,7 +406,7 @@ namespace tenderFileEdit
                     uiSymbolButton_file_open.Enabled = true;
                     // Storing the path here is what the open and delete buttons act on. Those
                     // buttons are only enabled after a row has been clicked.
-                    edtFileZip = listView_select_file.SelectedItems[0].SubItems[1].Text.ToString().Replace("文件地址：", "");
+                    edtFileZip = listView_select_file.SelectedItems[0].SubItems[1].Text.Replace("文件地址：", "");
               
                 }
                 catch (Exception ex)
