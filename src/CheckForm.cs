@@ -85,10 +85,10 @@ namespace tenderFileEdit
             // because it is the same object.
             sitem_right.Text = "✔";
             sitem_right.Font = new System.Drawing.Font(treeListView1.Font.FontFamily, 16.0F, System.Drawing.FontStyle.Bold);
-            sitem_right.ForeColor = System.Drawing.Color.FromArgb(0, 100, 0);
+            sitem_right.ForeColor = System.Drawing.Color.DarkGreen;
             sitem_err.Text = "✖";
             sitem_err.Font = new System.Drawing.Font(treeListView1.Font.FontFamily, 16.0F, System.Drawing.FontStyle.Bold);
-            sitem_err.ForeColor = System.Drawing.Color.FromArgb(255, 255, 0, 0);
+            sitem_err.ForeColor = System.Drawing.Color.Red;
 
             //投标函检查
             #region 投标函检查
