@@ -276,9 +276,9 @@ namespace tenderFileEdit
 
                 string hydm = DBconstants.memberCode;
                 // 参数对象到json文本
-                string loginId = "{\"hydm\": \"" + hydm + "\"}";
+                string json = "{\"hydm\": \"" + hydm + "\"}";
                 // json文本到base64
-                string jsonString = Convert.ToBase64String(Encoding.Default.GetBytes(loginId));
+                string jsonString = Convert.ToBase64String(Encoding.Default.GetBytes(json));
                 // json加密的签名
                 string sign = Mystring.GetMD5(jsonString + DBconstants.xzKey, "UTF-8");
                 string getNameUrl = DBconstants.signImageUrl + "?sign=" + sign + "&jsonString=" + jsonString;
@@ -286,18 +286,18 @@ namespace tenderFileEdit
 
 
                 // 参数对象到json文本
-                string loginId1 = "{\"hydm\": \"" + hydm + "\",\"fileType\":101,\"userId\":\"" + DBconstants.loginId + "\"}";
+                string json1 = "{\"hydm\": \"" + hydm + "\",\"fileType\":101,\"userId\":\"" + DBconstants.loginId + "\"}";
                 // json文本到base64
-                string jsonString1 = Convert.ToBase64String(Encoding.Default.GetBytes(loginId1));
+                string jsonString1 = Convert.ToBase64String(Encoding.Default.GetBytes(json1));
                 // json加密的签名
                 string sign1 = Mystring.GetMD5(jsonString1 + DBconstants.xzKey, "UTF-8");
                 string SealImageUrl = DBconstants.signImageUrl + "?sign=" + sign1 + "&jsonString=" + jsonString1;
 
 
 
-                string loginId2 = "{\"createUserid\": \"" + member_id + "\",\"businessCode\": \"" + DBconstants.sectionNo + "\",\"hydm\": \"" + hydm + "\",\"hytyp\": 2,\"type\": 2}";
+                string json2 = "{\"createUserid\": \"" + member_id + "\",\"businessCode\": \"" + DBconstants.sectionNo + "\",\"hydm\": \"" + hydm + "\",\"hytyp\": 2,\"type\": 2}";
                 // json文本到base64
-                string jsonString2 = Convert.ToBase64String(Encoding.Default.GetBytes(loginId2));
+                string jsonString2 = Convert.ToBase64String(Encoding.Default.GetBytes(json2));
                 // json加密的签名
                 string sign2 = Mystring.GetMD5(jsonString2 + DBconstants.xzKey, "UTF-8");
                 string qrcodeUrl = DBconstants.qrcodeImageUrl + "?sign=" + sign2 + "&jsonString=" + jsonString2;
@@ -554,16 +554,16 @@ namespace tenderFileEdit
         private void imp_file(string tag)
         {
             string showTag = tag.Replace(",", " ");
-            string a = "";
+            string patterns = "";
             foreach (string s in tag.Split(','))
             {
-                a = a + ",*." + s;
+                patterns = patterns + ",*." + s;
             }
-            if (a.Length > 0)
+            if (patterns.Length > 0)
             {
-                a = a.Substring(1);
+                patterns = patterns.Substring(1);
             }
-            showTag = showTag + "文件(" + a + ")|" + a.Replace(",", ";");
+            showTag = showTag + "文件(" + patterns + ")|" + patterns.Replace(",", ";");
 
             OpenFileDialog fileDialog = new OpenFileDialog();
             fileDialog.Multiselect = false;
